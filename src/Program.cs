@@ -184,7 +184,7 @@ namespace PayCalcDX
                 // must be saved back elsewhere.
                 using (var outFileStream = new FileStream(MConst.DATABASE_DECRYPT_PATH + "PayCalcDXWork2026\\PayCalc.db", FileMode.Create, FileAccess.Write))
                 {
-                    EncryptDecrypt.Decrypt(inFileStream, outFileStream, "<DB_DECRYPT_PASSWORD>");
+                    EncryptDecrypt.Decrypt(inFileStream, outFileStream, MConst.ENCRYPT_DECRYPT_KEY);
                 }
             }
         }

@@ -285,7 +285,7 @@ public partial class F_menu : Form
 
     private void B_nencyo6_Click(object sender, System.EventArgs e)
     {
-        F_年調_不動産あっせん fInp = new F_年調_不動産あっせん();
+        年末調整.F_年調_不動産あっせん fInp = new 年末調整.F_年調_不動産あっせん();
         fInp.ShowDialog();
     }
 
@@ -494,7 +494,7 @@ public partial class F_menu : Form
                             using (FileStream fileSourceName = new FileStream(MConst.DATABASE_DECRYPT_PATH + "PayCalcDXWork2026\\PayCalc.db", FileMode.Open, FileAccess.Read))
                             using (FileStream fileOutputName = new FileStream(backfile + bkupName, FileMode.Create, FileAccess.Write))
                             {
-                                EncryptDecrypt.Encrypt(fileSourceName, fileOutputName, "YOUR_ENCRYPTION_KEY");
+                                EncryptDecrypt.Encrypt(fileSourceName, fileOutputName, MConst.ENCRYPT_DECRYPT_KEY);
                             }
 
                             // Only the inner placeholder is replaced, so the path is shown inside
@@ -706,7 +706,7 @@ public partial class F_menu : Form
             using (FileStream fileSourceName = new FileStream(MConst.DATABASE_DECRYPT_PATH + "PayCalcDXWork2026\\PayCalc.db", FileMode.Open, FileAccess.Read))
             using (FileStream fileOutputName = new FileStream("..\\DB\\" + "PayCalc[年].db".Replace("[年]", "2026"), FileMode.Create, FileAccess.Write))
             {
-                EncryptDecrypt.Encrypt(fileSourceName, fileOutputName, "YOUR_ENCRYPTION_KEY");
+                EncryptDecrypt.Encrypt(fileSourceName, fileOutputName, MConst.ENCRYPT_DECRYPT_KEY);
             }
 
             //復号化したファイルの削除

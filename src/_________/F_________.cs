@@ -189,7 +189,7 @@ namespace PayCalcDX.諸設定バックアップ
 				{
 					using (FileStream writeStream = new FileStream(dbFileFullPath, FileMode.Create, FileAccess.Write))
 					{
-						EncryptDecrypt.Encrypt(readStream, writeStream, "<BACKUP_ENCRYPTION_KEY>");
+						EncryptDecrypt.Encrypt(readStream, writeStream, MConst.ENCRYPT_DECRYPT_KEY);
 					}
 				}
 

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace PayCalcDX.メニュー
+{
+    /// <summary>
+    /// 起動画面（データベースの復号化中に表示、DB には触れない）
+    /// </summary>
+    public partial class F_Splash : Form
+    {
+        public F_Splash()
+        {
+            InitializeComponent();
+        }
+    }
+}
