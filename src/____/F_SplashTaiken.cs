@@ -11,5 +11,14 @@ namespace PayCalcDX.メニュー
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// 再描画の後、保留中の表示メッセージを処理する（呼出元は直後に Sleep するため、処理しないと表示されない環境がある）
+        /// </summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            Application.DoEvents();
+        }
     }
 }

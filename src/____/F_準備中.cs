@@ -4,10 +4,6 @@ using System.Windows.Forms;
 
 namespace PayCalcDX.導入設定
 {
-    public class F_会社情報入力 : Form { public F_会社情報入力() { this.Text = "準備中"; } }
-    public class F_支給日情報入力 : Form { public F_支給日情報入力() { this.Text = "準備中"; } }
-    public class F_支給控除項目設定 : Form { public F_支給控除項目設定() { this.Text = "準備中"; } }
-    public class F_従業員情報入力 : Form { public F_従業員情報入力() { this.Text = "準備中"; } }
     public class F_myno : Form { public F_myno() { this.Text = "準備中"; } }
     public class F_従業員台帳印刷 : Form { public F_従業員台帳印刷() { this.Text = "準備中"; } }
 }
@@ -36,8 +32,6 @@ namespace PayCalcDX.年末調整
 
 namespace PayCalcDX.諸設定バックアップ
 {
-    public class F_料率 : Form { public F_料率() { this.Text = "準備中"; } }
-    public class F_月額表 : Form { public F_月額表() { this.Text = "準備中"; } }
     public class F_データの初期化 : Form { public F_データの初期化() { this.Text = "準備中"; } }
     public class F_バックアップ設定 : Form { public F_バックアップ設定() { this.Text = "準備中"; } }
 }

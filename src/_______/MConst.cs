@@ -432,6 +432,10 @@ namespace PayCalcDX.標準モジュール
         /// </summary>
         public const string SB023E = "新しいバージョンからの取込はできません。";
         public const string SB024E = "バックアップ先が不正です。";
+        // 税額表（F_月額表）の入力チェック
+        public const string SB025E = "整数で入力してください。";
+        public const string SB026E = "数値で入力してください。";
+        public const string SB027E = "階差は1以上の整数で入力してください。";
 
 
         #endregion
