@@ -88,7 +88,7 @@ namespace PayCalcDX.導入設定
             this.MinimizeBox = false;
             this.Name = "F_支払者番号の入力";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "支払者番号の入力";
             this.ResumeLayout(false);
             this.PerformLayout();
