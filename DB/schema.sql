@@ -302,16 +302,124 @@ INSERT INTO M_コード (項目区分, 項目名, コード, 値) VALUES
     ('019', '配偶者障害区分', '3', '特別'),
     ('019', '配偶者障害区分', '4', '同居特別');
 
--- 給与・賞与の計算データ（最小限：従業員削除のチェックが Number で見る。計算の列は給与・賞与処理の issue で加える）
+-- 給与・賞与の計算データ（jobs 14・15 給与処理・賞与処理が保存し、明細書・台帳・銀行表などが読む）。
+-- 支給回 = M_支給日情報 の N 番目（1〜12）、回 = 賞与の回（1〜4）。金額は INTEGER、空欄は NULL。
+-- 日数・時間は画面の数値のまま（日数は小数可、時間は「時.分」で 7.30 = 7時間30分）なので NUMERIC。
+-- データ個数 = 0 でない金額欄の数（0 の行は明細書・封筒に出ない）。非課税金額計 = 非課税の手当の合計（通勤費を除く）。
 CREATE TABLE T_給与トラン (
     Number INTEGER,
     支給回 INTEGER,
+    基本給 INTEGER,
+    給与支給手当項目１ INTEGER,
+    給与支給手当項目２ INTEGER,
+    給与支給手当項目３ INTEGER,
+    給与支給手当項目４ INTEGER,
+    給与支給手当項目５ INTEGER,
+    給与支給手当項目６ INTEGER,
+    給与支給手当項目７ INTEGER,
+    給与支給手当項目８ INTEGER,
+    給与支給手当項目９ INTEGER,
+    給与支給手当項目１０ INTEGER,
+    給与支給手当項目１１ INTEGER,
+    給与支給手当項目１２ INTEGER,
+    時間外手当 INTEGER,
+    勤怠控除 INTEGER,
+    課税通勤費 INTEGER,
+    非課税通勤費 INTEGER,
+    総支給額 INTEGER,
+    健康保険 INTEGER,
+    介護保険 INTEGER,
+    厚生年金 INTEGER,
+    年金基金 INTEGER,
+    雇用保険 INTEGER,
+    社会保険合計 INTEGER,
+    課税対象額 INTEGER,
+    所得税 INTEGER,
+    住民税 INTEGER,
+    控除項目１ INTEGER,
+    控除項目２ INTEGER,
+    控除項目３ INTEGER,
+    控除項目４ INTEGER,
+    控除項目５ INTEGER,
+    控除項目６ INTEGER,
+    控除項目７ INTEGER,
+    控除項目８ INTEGER,
+    総控除額 INTEGER,
+    差引支給額 INTEGER,
+    データ個数 INTEGER,
+    扶養親族数 INTEGER,
+    所定出勤日数 NUMERIC,
+    出勤日数 NUMERIC,
+    労働時間 NUMERIC,
+    欠勤日数_一般 NUMERIC,
+    欠勤日数_病気等 NUMERIC,
+    特別休暇 NUMERIC,
+    代休 NUMERIC,
+    有給休暇 NUMERIC,
+    有給残日数 NUMERIC,
+    遅刻早退 NUMERIC,
+    法定内残業 NUMERIC,
+    普通残業60h以下 NUMERIC,
+    深夜残業60h以下 NUMERIC,
+    休日出勤60h以下 NUMERIC,
+    休日深夜60h以下 NUMERIC,
+    普通残業60h超 NUMERIC,
+    深夜残業60h超 NUMERIC,
+    休日出勤60h超 NUMERIC,
+    休日深夜60h超 NUMERIC,
+    還付金額 INTEGER,
+    徴収金額 INTEGER,
+    備考 TEXT,
+    非課税金額計 INTEGER,
     PRIMARY KEY (Number, 支給回)
 );
 
+-- 手当項目１〜１２・任意項目１〜４ = 画面の賞与支給1〜16（M_支給控除項目設定.賞与手当項目１〜１６）。
 CREATE TABLE T_賞与トラン (
     Number INTEGER,
     回 INTEGER,
+    賞与 INTEGER,
+    手当項目１ INTEGER,
+    手当項目２ INTEGER,
+    手当項目３ INTEGER,
+    手当項目４ INTEGER,
+    手当項目５ INTEGER,
+    手当項目６ INTEGER,
+    手当項目７ INTEGER,
+    手当項目８ INTEGER,
+    手当項目９ INTEGER,
+    手当項目１０ INTEGER,
+    手当項目１１ INTEGER,
+    手当項目１２ INTEGER,
+    任意項目１ INTEGER,
+    任意項目２ INTEGER,
+    任意項目３ INTEGER,
+    任意項目４ INTEGER,
+    総支給額 INTEGER,
+    健康保険 INTEGER,
+    介護保険 INTEGER,
+    厚生年金 INTEGER,
+    年金基金 INTEGER,
+    雇用保険 INTEGER,
+    社会保険合計 INTEGER,
+    課税対象額 INTEGER,
+    所得税 INTEGER,
+    控除項目１ INTEGER,
+    控除項目２ INTEGER,
+    控除項目３ INTEGER,
+    控除項目４ INTEGER,
+    控除項目５ INTEGER,
+    控除項目６ INTEGER,
+    控除項目７ INTEGER,
+    控除項目８ INTEGER,
+    控除項目９ INTEGER,
+    総控除額 INTEGER,
+    差引支給額 INTEGER,
+    データ個数 INTEGER,
+    扶養親族数 INTEGER,
+    還付金額 INTEGER,
+    徴収金額 INTEGER,
+    備考 TEXT,
     PRIMARY KEY (Number, 回)
 );
 -- ===== issue 7 ここまで =====
@@ -687,3 +795,520 @@ INSERT INTO T_賞与源泉徴収税額乙 VALUES
     (4, 527000, 38.798),
     (5, 1118000, 45.945);
 -- ===== issue 9 ここまで =====
+
+-- ===== jobs 23–25: 不動産の使用料等・不動産等の譲受けの対価・不動産のあっせん手数料の支払調書 =====
+-- （F_年調_不動産・F_年調_不動産譲受・F_年調_不動産あっせん、R_不動産・R_不動産譲受・R_不動産あっせん・R_合計表）
+-- No は整理番号（画面は設定せず DB が採番する）。不要 '1' = 支払調書を提出する（列名と逆の意味だが全画面・帳票がそう扱う）。
+-- 支払受者区分・あっせん者区分 '1' 法人（番号 = 法人番号 13 桁）/ '2' 個人（番号 = 個人番号 12 桁）。
+-- 区分・物件の種類は画面の選択肢の文字（地代、家賃…）をそのまま持ち、帳票がそのまま印字する。
+-- 日付は 'yyyy/MM/dd'（帳票が DateTime.Parse する）。金額は INTEGER（空欄は NULL）。
+CREATE TABLE T_不動産情報 (
+    No INTEGER PRIMARY KEY AUTOINCREMENT,
+    不要 TEXT,
+    名称 TEXT,
+    所在地 TEXT,
+    区分1 TEXT, 物件の所在地1 TEXT, 細目1 TEXT, 計算の基礎1 TEXT, 支払金額1 INTEGER,
+    区分2 TEXT, 物件の所在地2 TEXT, 細目2 TEXT, 計算の基礎2 TEXT, 支払金額2 INTEGER,
+    区分3 TEXT, 物件の所在地3 TEXT, 細目3 TEXT, 計算の基礎3 TEXT, 支払金額3 INTEGER,
+    区分4 TEXT, 物件の所在地4 TEXT, 細目4 TEXT, 計算の基礎4 TEXT, 支払金額4 INTEGER,
+    区分5 TEXT, 物件の所在地5 TEXT, 細目5 TEXT, 計算の基礎5 TEXT, 支払金額5 INTEGER,
+    摘要 TEXT,
+    あっせん名称 TEXT,
+    あっせん所在地 TEXT,
+    支払確定年月日 TEXT,
+    あっせん手数料 INTEGER,
+    支払受者区分 TEXT,
+    支払受者番号 TEXT,
+    あっせん者区分 TEXT,
+    あっせん者番号 TEXT
+);
+
+CREATE TABLE T_不動産譲受 (
+    No INTEGER PRIMARY KEY AUTOINCREMENT,
+    不要 TEXT,
+    名称 TEXT,
+    所在地 TEXT,
+    物件の種類1 TEXT, 物件の所在地1 TEXT, 細目1 TEXT, 数量1 TEXT, 取得年月日1 TEXT, 支払金額1 INTEGER,
+    物件の種類2 TEXT, 物件の所在地2 TEXT, 細目2 TEXT, 数量2 TEXT, 取得年月日2 TEXT, 支払金額2 INTEGER,
+    物件の種類3 TEXT, 物件の所在地3 TEXT, 細目3 TEXT, 数量3 TEXT, 取得年月日3 TEXT, 支払金額3 INTEGER,
+    摘要1 TEXT,
+    摘要2 TEXT,
+    あっせん名称 TEXT,
+    あっせん所在地 TEXT,
+    支払確定年月日 TEXT,
+    あっせん手数料 INTEGER,
+    支払受者区分 TEXT,
+    支払受者番号 TEXT,
+    あっせん者区分 TEXT,
+    あっせん者番号 TEXT
+);
+
+-- 支払を受ける者 = あっせんをした者。取得年月日 は支払確定年月日、取得金額 は取引金額として印字される。
+CREATE TABLE T_不動産あっせん情報 (
+    No INTEGER PRIMARY KEY AUTOINCREMENT,
+    不要 TEXT,
+    名称 TEXT,
+    所在地 TEXT,
+    支払受者区分 TEXT,
+    支払受者番号 TEXT,
+    区分1 TEXT, 取得年月日1 TEXT, 支払金額1 INTEGER, 物件の種類区分1 TEXT, 物件の所在地1 TEXT, 取得金額1 INTEGER, 数量1 TEXT,
+    区分2 TEXT, 取得年月日2 TEXT, 支払金額2 INTEGER, 物件の種類区分2 TEXT, 物件の所在地2 TEXT, 取得金額2 INTEGER, 数量2 TEXT,
+    摘要1 TEXT,
+    摘要2 TEXT,
+    摘要3 TEXT
+);
+-- ===== jobs 23–25 ここまで =====
+
+-- ===== job 12 マイナンバー管理（F_従業員マイナンバー登録） =====
+-- 個人番号（12 桁の数字の文字列。先頭の 0 を保つため TEXT）。列名の数字は全角。空欄は NULL。
+-- 画面はデータアダプターで更新するため Number を主キーにする。
+CREATE TABLE T_マイナンバー情報 (
+    Number INTEGER PRIMARY KEY,
+    本人 TEXT,
+    配偶者 TEXT,
+    扶養親族１ TEXT,
+    扶養親族２ TEXT,
+    扶養親族３ TEXT,
+    扶養親族４ TEXT,
+    扶養親族５ TEXT,
+    扶養親族６ TEXT,
+    扶養親族７ TEXT
+);
+
+-- 年末調整（最小限：マイナンバー登録が配偶者・扶養親族の名前のある欄だけを入力可にする。年末調整の列は年末調整の job で加える）
+CREATE TABLE T_年末調整 (
+    Number INTEGER PRIMARY KEY,
+    配偶者 TEXT,
+    扶養親族名前1 TEXT,
+    扶養親族名前2 TEXT,
+    扶養親族名前3 TEXT,
+    扶養親族名前4 TEXT,
+    扶養親族名前5 TEXT,
+    扶養親族名前6 TEXT,
+    扶養親族名前7 TEXT,
+    -- job 20 年末調整計算（F_年調_従業員情報）の列。区分はコードの文字列、日付は 'yyyy/MM/dd'、金額は INTEGER（空欄は NULL）。
+    -- 乙欄 '1' する/'2' 未済/'3' 乙欄、寡婦 '1' 寡婦/'2' ひとり親/'3' 該当しない、障害・配偶者障害・扶養親族障害N '1' 一般/'2' 特別/'3' 該当しない、
+    -- 未成年・勤労学生・死亡退職・災害者・外国人・所得金額調整控除適用区分・就職・退職・同居・非居住者・源泉徴収票提出 '1'/'0'、
+    -- 扶養親族留学送金区分N '0'/'1' 留学/'2' 送金、収入種類 '1' なし/'2' 給与/'3' 年金/'4' 所得、住民税コード = M_報告書提出先情報.提出先番号、
+    -- 適用区分 = M_コード 003/004。給与N月・社保N月… の月別・回別の欄は jobs 14・15 の節で加える。
+    乙欄 TEXT,
+    源泉徴収票提出 TEXT,
+    源泉徴収票摘要欄追記文 TEXT,
+    住民税コード TEXT,
+    寡婦 TEXT,
+    障害 TEXT,
+    未成年 TEXT,
+    勤労学生 TEXT,
+    死亡退職 TEXT,
+    災害者 TEXT,
+    外国人 TEXT,
+    所得金額調整控除適用区分 TEXT,
+    所得金額調整控除適用の扶養者氏名 TEXT,
+    就職 TEXT,
+    中途就職日 TEXT,
+    退職 TEXT,
+    中途退職日 TEXT,
+    前社の名称 TEXT,
+    所在地 TEXT,
+    前社収入 INTEGER,
+    前社社保 INTEGER,
+    前社源泉 INTEGER,
+    前社退職日 TEXT,
+    金額 INTEGER,
+    算出根拠 TEXT,
+    新生命保険 INTEGER,
+    生命保険 INTEGER,
+    介護医療保険 INTEGER,
+    新個人年金 INTEGER,
+    個人年金 INTEGER,
+    申告社保 INTEGER,
+    国民年金保険料等 INTEGER,
+    地震保険 INTEGER,
+    長期損害 INTEGER,
+    小規模共済 INTEGER,
+    住宅借入金特別控除可能額 INTEGER,
+    新築又は購入に係る借入金 INTEGER,
+    新築又は購入居住開始年月日 TEXT,
+    新築又は購入適用区分 TEXT,
+    増改築等に係る借入金 INTEGER,
+    増改築等居住開始年月日 TEXT,
+    増改築等適用区分 TEXT,
+    住宅控除 INTEGER,
+    配偶者フリガナ TEXT,
+    配偶者生年月日 TEXT,
+    配偶者収入種類 TEXT,
+    配偶者収入 INTEGER,
+    配偶者障害 TEXT,
+    同居配偶者 TEXT,
+    配偶者非居住者 TEXT,
+    扶養親族1フリガナ TEXT, 扶養親族生年月日1 TEXT, 扶養親族続柄1 TEXT, 扶養親族障害1 TEXT, 扶養親族同居1 TEXT, 扶養親族1非居住者 TEXT,
+    扶養親族留学送金区分1 TEXT, 扶養親族収入種類1 TEXT, 扶養親族収入1 INTEGER, 扶養1控除 INTEGER, 特定親族1控除 INTEGER,
+    扶養親族2フリガナ TEXT, 扶養親族生年月日2 TEXT, 扶養親族続柄2 TEXT, 扶養親族障害2 TEXT, 扶養親族同居2 TEXT, 扶養親族2非居住者 TEXT,
+    扶養親族留学送金区分2 TEXT, 扶養親族収入種類2 TEXT, 扶養親族収入2 INTEGER, 扶養2控除 INTEGER, 特定親族2控除 INTEGER,
+    扶養親族3フリガナ TEXT, 扶養親族生年月日3 TEXT, 扶養親族続柄3 TEXT, 扶養親族障害3 TEXT, 扶養親族同居3 TEXT, 扶養親族3非居住者 TEXT,
+    扶養親族留学送金区分3 TEXT, 扶養親族収入種類3 TEXT, 扶養親族収入3 INTEGER, 扶養3控除 INTEGER, 特定親族3控除 INTEGER,
+    扶養親族4フリガナ TEXT, 扶養親族生年月日4 TEXT, 扶養親族続柄4 TEXT, 扶養親族障害4 TEXT, 扶養親族同居4 TEXT, 扶養親族4非居住者 TEXT,
+    扶養親族留学送金区分4 TEXT, 扶養親族収入種類4 TEXT, 扶養親族収入4 INTEGER, 扶養4控除 INTEGER, 特定親族4控除 INTEGER,
+    扶養親族5フリガナ TEXT, 扶養親族生年月日5 TEXT, 扶養親族続柄5 TEXT, 扶養親族障害5 TEXT, 扶養親族同居5 TEXT, 扶養親族5非居住者 TEXT,
+    扶養親族留学送金区分5 TEXT, 扶養親族収入種類5 TEXT, 扶養親族収入5 INTEGER, 扶養5控除 INTEGER, 特定親族5控除 INTEGER,
+    扶養親族6フリガナ TEXT, 扶養親族生年月日6 TEXT, 扶養親族続柄6 TEXT, 扶養親族障害6 TEXT, 扶養親族同居6 TEXT, 扶養親族6非居住者 TEXT,
+    扶養親族留学送金区分6 TEXT, 扶養親族収入種類6 TEXT, 扶養親族収入6 INTEGER, 扶養6控除 INTEGER, 特定親族6控除 INTEGER,
+    扶養親族7フリガナ TEXT, 扶養親族生年月日7 TEXT, 扶養親族続柄7 TEXT, 扶養親族障害7 TEXT, 扶養親族同居7 TEXT, 扶養親族7非居住者 TEXT,
+    扶養親族留学送金区分7 TEXT, 扶養親族収入種類7 TEXT, 扶養親族収入7 INTEGER, 扶養7控除 INTEGER, 特定親族7控除 INTEGER,
+    給与計 INTEGER,
+    給与社保計 INTEGER,
+    給与源泉計 INTEGER,
+    賞与計 INTEGER,
+    賞与社保計 INTEGER,
+    賞与源泉計 INTEGER,
+    給与賞与計 INTEGER,
+    源泉計 INTEGER,
+    給与所得控除後 INTEGER,
+    所得金額調整控除額 INTEGER,
+    給与所得控除後調整控除後 INTEGER,
+    給与社保 INTEGER,
+    生保控除 INTEGER,
+    地震控除 INTEGER,
+    配偶者所得 INTEGER,
+    配偶者特別控除 INTEGER,
+    基礎控除 INTEGER,
+    所得者本人控除 INTEGER,
+    障害配偶者控除 INTEGER,
+    扶養控除等合計 INTEGER,
+    特定親族特別控除額 INTEGER,
+    所得控除計 INTEGER,
+    課税所得 INTEGER,
+    所得税 INTEGER,
+    年調所得税額 INTEGER,
+    年調年税額 INTEGER,
+    過不足額 INTEGER
+);
+-- ===== job 12 ここまで =====
+
+-- ===== jobs 14・15 給与処理・賞与処理：T_年末調整 の月別・回別の欄 =====
+-- 給与処理の登録が 給与N月（課税支給額）・社保N月・源泉N月・給与扶養親族数N月 を、賞与処理の登録が
+-- 賞与N・社保賞与N・源泉賞与N・賞与扶養親族数N回目 を、従業員の行へ UPDATE する（N は半角、行がなければ何もしない）。
+-- T_年末調整 は年末調整の job が定義する表なので、ここでは列を加えるだけにする（定義し直すときは CREATE へ移す）。
+ALTER TABLE T_年末調整 ADD COLUMN 給与1月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保1月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉1月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数1月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与2月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保2月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉2月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数2月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与3月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保3月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉3月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数3月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与4月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保4月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉4月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数4月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与5月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保5月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉5月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数5月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与6月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保6月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉6月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数6月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与7月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保7月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉7月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数7月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与8月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保8月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉8月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数8月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与9月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保9月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉9月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数9月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与10月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保10月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉10月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数10月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与11月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保11月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉11月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数11月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与12月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保12月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉12月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数12月 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 賞与1 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保賞与1 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉賞与1 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 賞与扶養親族数1回目 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 賞与2 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保賞与2 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉賞与2 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 賞与扶養親族数2回目 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 賞与3 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保賞与3 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉賞与3 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 賞与扶養親族数3回目 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 賞与4 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 社保賞与4 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 源泉賞与4 INTEGER;
+ALTER TABLE T_年末調整 ADD COLUMN 賞与扶養親族数4回目 INTEGER;
+-- ===== jobs 14・15 ここまで =====
+
+-- ===== jobs 21・22: 退職所得の源泉徴収票・報酬、料金、契約金及び賞金の支払調書 =====
+-- （F_年調_退職源泉・F_退職者選択・R_退職源泉、F_年調_報酬・R_報酬、R_合計表が集計する）
+-- No は整理番号（画面は設定せず DB が採番する）。提出 '1' = 源泉徴収票・支払調書を提出する。金額は INTEGER（空欄は NULL）。
+-- 退職源泉：1 = 所得税法第201条第1項第1号、2 = 同第2号、3 = 同第3項適用分。退職所得控除額は万円、勤続年数は年。
+-- 個人番号は 12 桁、日付は 'yyyy/MM/dd'（帳票が DateTime.Parse する）。
+CREATE TABLE T_退職源泉情報 (
+    No INTEGER PRIMARY KEY AUTOINCREMENT,
+    提出 TEXT,
+    氏名 TEXT,
+    個人番号 TEXT,
+    住所 TEXT,
+    年始住所 TEXT,
+    支払金額1 INTEGER, 源泉徴収税額1 INTEGER, 市町村民税1 INTEGER, 道府県民税1 INTEGER,
+    支払金額2 INTEGER, 源泉徴収税額2 INTEGER, 市町村民税2 INTEGER, 道府県民税2 INTEGER,
+    支払金額3 INTEGER, 源泉徴収税額3 INTEGER, 市町村民税3 INTEGER, 道府県民税3 INTEGER,
+    退職所得控除額 INTEGER,
+    勤続年数 INTEGER,
+    就職年月日 TEXT,
+    退職年月日 TEXT,
+    摘要 TEXT
+);
+
+-- 報酬：支払受者区分 '1' 法人（番号 = 法人番号 13 桁）/ '2' 個人（番号 = 個人番号 12 桁）。
+-- 区分1 = 所得税法第204条第1項の号（M_コード 026 のコード、R_合計表が号ごとに数える）。
+-- 区分名称 = 1 行目の区分（空なら帳票は号の名前を印字）、区分2〜5 = 2〜5 行目の区分（文字のまま印字）。
+CREATE TABLE T_年調報酬情報 (
+    No INTEGER PRIMARY KEY AUTOINCREMENT,
+    提出 TEXT,
+    名称 TEXT,
+    所在地 TEXT,
+    支払受者区分 TEXT,
+    支払受者番号 TEXT,
+    区分1 TEXT,
+    区分名称 TEXT,
+    細目1 TEXT, 支払金額1 INTEGER, 内未払1 INTEGER, 源泉徴収税額1 INTEGER, 内未徴収税額1 INTEGER,
+    区分2 TEXT, 細目2 TEXT, 支払金額2 INTEGER, 内未払2 INTEGER, 源泉徴収税額2 INTEGER, 内未徴収税額2 INTEGER,
+    区分3 TEXT, 細目3 TEXT, 支払金額3 INTEGER, 内未払3 INTEGER, 源泉徴収税額3 INTEGER, 内未徴収税額3 INTEGER,
+    区分4 TEXT, 細目4 TEXT, 支払金額4 INTEGER, 内未払4 INTEGER, 源泉徴収税額4 INTEGER, 内未徴収税額4 INTEGER,
+    区分5 TEXT, 細目5 TEXT, 支払金額5 INTEGER, 内未払5 INTEGER, 源泉徴収税額5 INTEGER, 内未徴収税額5 INTEGER,
+    摘要 TEXT
+);
+
+-- コード（年調報酬区分 026）
+INSERT INTO M_コード (項目区分, 項目名, コード, 値) VALUES
+    ('026', '年調報酬区分', '1', '1号該当'),
+    ('026', '年調報酬区分', '2', '2号該当'),
+    ('026', '年調報酬区分', '3', '3号該当'),
+    ('026', '年調報酬区分', '4', '4号該当'),
+    ('026', '年調報酬区分', '5', '5号該当'),
+    ('026', '年調報酬区分', '6', '6号該当'),
+    ('026', '年調報酬区分', '7', '7号該当'),
+    ('026', '年調報酬区分', '8', '8号該当');
+-- ===== jobs 21・22 ここまで =====
+
+-- ===== job 20 年末調整計算（F_年調_従業員情報）：年末調整の税額表 =====
+-- 出典: 国税庁「令和7年分 年末調整のしかた」（令和7年度税制改正後：基礎控除の特例、給与所得控除の最低保障額 65万円、
+--   扶養親族等の所得要件 58万円、特定親族特別控除の創設。令和7年分以後に適用。要旨は zeikin-zeirishi.com
+--   「個人事業者が押さえておきたい令和7年度税制改正の内容」でも確かめた）。所得税法 別表第五・第35条第4項・第89条・第83条ほか。
+--   令和8年分（2026年）の年末調整用の表は見つからなかった（公表前）。令和8年度税制改正大綱（令和7年12月26日閣議決定、
+--   j-roumu.jp「令和8年度税制改正大綱を閣議決定」）は基礎控除 58万→62万円、給与所得控除の最低保障額 65万→69万円を掲げるが、
+--   法案の成立前なのでここでは令和7年分の額を用いる。改正が確定したら T_給与所得控除後・T_基礎控除表（と画面の定数）を直す。
+-- 帯は 自 以上 至 以下（最上位の帯の至は 999999999999）。どの表も画面が先頭行を読むため、0 円を含め帯に切れ目を作らない。
+
+-- 給与所得控除後の給与等の金額 = 切捨て(給与等の金額 × 控除率 / 100 + 控除額)（控除率・控除額は控除後の金額を出す係数）。
+-- 190万円以上660万円未満は画面が 4,000円未満を切り捨ててから引く（所得税法 別表第五の刻み）。
+CREATE TABLE T_給与所得控除後 (
+    No INTEGER PRIMARY KEY,
+    年調給与額_自 INTEGER,
+    年調給与額_至 INTEGER,
+    控除率 NUMERIC,
+    控除額 INTEGER
+);
+INSERT INTO T_給与所得控除後 VALUES
+    (1, 0, 650999, 0, 0),
+    (2, 651000, 1899999, 100, -650000),
+    (3, 1900000, 3599999, 70, -80000),
+    (4, 3600000, 6599999, 80, -440000),
+    (5, 6600000, 8499999, 90, -1100000),
+    (6, 8500000, 999999999999, 100, -1950000);
+
+-- 公的年金等に係る雑所得の金額 = 切捨て(公的年金等の収入金額 × 控除率 / 100 + 控除額)、0 未満は 0（MFunction.calNenkinSyotoku）。
+-- 年齢区分 '1' 65歳未満、'2' 65歳以上。公的年金等に係る雑所得以外の合計所得金額 1,000万円以下の場合（所得税法 第35条第4項）。
+CREATE TABLE T_公的年金等控除 (
+    No INTEGER PRIMARY KEY,
+    年齢区分 TEXT,
+    収入金額_自 INTEGER,
+    収入金額_至 INTEGER,
+    控除率 NUMERIC,
+    控除額 INTEGER
+);
+INSERT INTO T_公的年金等控除 VALUES
+    (1, '1', 0, 1299999, 100, -600000),
+    (2, '1', 1300000, 4099999, 75, -275000),
+    (3, '1', 4100000, 7699999, 85, -685000),
+    (4, '1', 7700000, 9999999, 95, -1455000),
+    (5, '1', 10000000, 999999999999, 100, -1955000),
+    (6, '2', 0, 3299999, 100, -1100000),
+    (7, '2', 3300000, 4099999, 75, -275000),
+    (8, '2', 4100000, 7699999, 85, -685000),
+    (9, '2', 7700000, 9999999, 95, -1455000),
+    (10, '2', 10000000, 999999999999, 100, -1955000);
+
+-- 生命保険料の控除額 = 切上げ(支払保険料 × 控除率 / 100 + 控除額)。１ = 新契約（一般・介護医療・個人年金）、２ = 旧契約。
+CREATE TABLE T_生保控除１ (
+    No INTEGER PRIMARY KEY,
+    保険料額_自 INTEGER,
+    保険料額_至 INTEGER,
+    控除率 NUMERIC,
+    控除額 INTEGER
+);
+INSERT INTO T_生保控除１ VALUES
+    (1, 0, 20000, 100, 0),
+    (2, 20001, 40000, 50, 10000),
+    (3, 40001, 80000, 25, 20000),
+    (4, 80001, 999999999999, 0, 40000);
+
+CREATE TABLE T_生保控除２ (
+    No INTEGER PRIMARY KEY,
+    保険料額_自 INTEGER,
+    保険料額_至 INTEGER,
+    控除率 NUMERIC,
+    控除額 INTEGER
+);
+INSERT INTO T_生保控除２ VALUES
+    (1, 0, 25000, 100, 0),
+    (2, 25001, 50000, 50, 12500),
+    (3, 50001, 100000, 25, 25000),
+    (4, 100001, 999999999999, 0, 50000);
+
+-- 旧長期損害保険料の控除額 = 切上げ(支払保険料 × 控除率 / 100 + 控除額)（地震保険料と合わせて 5万円まで）
+CREATE TABLE T_旧長期損保控除 (
+    No INTEGER PRIMARY KEY,
+    保険料額_自 INTEGER,
+    保険料額_至 INTEGER,
+    控除率 NUMERIC,
+    控除額 INTEGER
+);
+INSERT INTO T_旧長期損保控除 VALUES
+    (1, 0, 10000, 100, 0),
+    (2, 10001, 20000, 50, 5000),
+    (3, 20001, 999999999999, 0, 15000);
+
+-- 基礎控除額（合計所得金額 = 給与所得控除後の給与等の金額（調整控除後）の帯。132万円以下〜655万円以下は基礎控除の特例の加算を含む）
+CREATE TABLE T_基礎控除表 (
+    No INTEGER PRIMARY KEY,
+    控除後調整額_自 INTEGER,
+    控除後調整額_至 INTEGER,
+    控除額 INTEGER
+);
+INSERT INTO T_基礎控除表 VALUES
+    (1, 0, 1320000, 950000),
+    (2, 1320001, 3360000, 880000),
+    (3, 3360001, 4890000, 680000),
+    (4, 4890001, 6550000, 630000),
+    (5, 6550001, 23500000, 580000),
+    (6, 23500001, 24000000, 480000),
+    (7, 24000001, 24500000, 320000),
+    (8, 24500001, 25000000, 160000),
+    (9, 25000001, 999999999999, 0);
+
+-- 配偶者控除額・配偶者特別控除額。配偶者給与額 = 配偶者の合計所得金額の帯。年齢ランク '0' どの年齢も、'1' 70歳未満、'2' 70歳以上。
+-- 控除額１・２・３ = 本人の合計所得金額 900万円以下・950万円以下・1,000万円以下（1,000万円超は画面が 0 にする）。
+CREATE TABLE T_配偶者控除 (
+    No INTEGER PRIMARY KEY,
+    年齢ランク TEXT,
+    配偶者給与額_自 INTEGER,
+    配偶者給与額_至 INTEGER,
+    控除額１ INTEGER,
+    控除額２ INTEGER,
+    控除額３ INTEGER
+);
+INSERT INTO T_配偶者控除 VALUES
+    (1, '1', 0, 580000, 380000, 260000, 130000),
+    (2, '2', 0, 580000, 480000, 320000, 160000),
+    (3, '0', 580001, 950000, 380000, 260000, 130000),
+    (4, '0', 950001, 1000000, 360000, 240000, 120000),
+    (5, '0', 1000001, 1050000, 310000, 210000, 110000),
+    (6, '0', 1050001, 1100000, 260000, 180000, 90000),
+    (7, '0', 1100001, 1150000, 210000, 140000, 70000),
+    (8, '0', 1150001, 1200000, 160000, 110000, 60000),
+    (9, '0', 1200001, 1250000, 110000, 80000, 40000),
+    (10, '0', 1250001, 1300000, 60000, 40000, 20000),
+    (11, '0', 1300001, 1330000, 30000, 20000, 10000),
+    (12, '0', 1330001, 999999999999, 0, 0, 0);
+
+-- 扶養控除・障害者等の控除額。画面は No 順の行の位置で読む（0 一般の控除対象扶養親族、1 同居特別障害者、2 特別障害者、
+-- 3 障害者・寡婦・勤労学生、4 ひとり親、5〜7 は 0 行目に加える額：5 同居老親等 58万−38万、6 特定扶養親族 63万−38万、
+-- 7 同居老親等以外の老人扶養親族 48万−38万）。
+CREATE TABLE T_扶養障害者等 (
+    No INTEGER PRIMARY KEY,
+    区分 TEXT,
+    控除額 INTEGER
+);
+INSERT INTO T_扶養障害者等 VALUES
+    (1, '一般の控除対象扶養親族', 380000),
+    (2, '同居特別障害者', 750000),
+    (3, '特別障害者', 400000),
+    (4, '障害者・寡婦・勤労学生', 270000),
+    (5, 'ひとり親', 350000),
+    (6, '同居老親等（加算）', 200000),
+    (7, '特定扶養親族（加算）', 250000),
+    (8, '老人扶養親族（加算）', 100000);
+
+-- 年末調整のための算出所得税額の速算表: 算出所得税額 = 切捨て(課税給与所得金額 × 税率 / 100 − 控除額)（所得税法 第89条）
+CREATE TABLE T_所得税速算表 (
+    No INTEGER PRIMARY KEY,
+    課税所得金額_自 INTEGER,
+    課税所得金額_至 INTEGER,
+    税率 NUMERIC,
+    控除額 INTEGER
+);
+INSERT INTO T_所得税速算表 VALUES
+    (1, 0, 1949000, 5, 0),
+    (2, 1950000, 3299000, 10, 97500),
+    (3, 3300000, 6949000, 20, 427500),
+    (4, 6950000, 8999000, 23, 636000),
+    (5, 9000000, 17999000, 33, 1536000),
+    (6, 18000000, 39999000, 40, 2796000),
+    (7, 40000000, 999999999999, 45, 4796000);
+
+-- コード（年末調整適用区分1 003 = 新築又は購入の適用区分、年末調整適用区分2 004 = 増改築等の適用区分。'1' は空欄）
+INSERT INTO M_コード (項目区分, 項目名, コード, 値) VALUES
+    ('003', '年末調整適用区分1', '1', ''),
+    ('003', '年末調整適用区分1', '2', '住'),
+    ('003', '年末調整適用区分1', '3', '増'),
+    ('003', '年末調整適用区分1', '4', '認'),
+    ('003', '年末調整適用区分1', '5', '震'),
+    ('003', '年末調整適用区分1', '6', '住（特）'),
+    ('003', '年末調整適用区分1', '7', '増（特）'),
+    ('003', '年末調整適用区分1', '8', '認（特）'),
+    ('003', '年末調整適用区分1', '9', '震（特）'),
+    ('003', '年末調整適用区分1', '10', '住（特特）'),
+    ('003', '年末調整適用区分1', '11', '増（特特）'),
+    ('003', '年末調整適用区分1', '12', '認（特特）'),
+    ('003', '年末調整適用区分1', '13', '震（特特）'),
+    ('003', '年末調整適用区分1', '14', '住（特特特）'),
+    ('003', '年末調整適用区分1', '15', '増（特特特）'),
+    ('003', '年末調整適用区分1', '16', '認（特特特）'),
+    ('003', '年末調整適用区分1', '17', '震（特特特）'),
+    ('004', '年末調整適用区分2', '1', ''),
+    ('004', '年末調整適用区分2', '2', '住'),
+    ('004', '年末調整適用区分2', '3', '増'),
+    ('004', '年末調整適用区分2', '4', '認'),
+    ('004', '年末調整適用区分2', '5', '震'),
+    ('004', '年末調整適用区分2', '6', '住（特）'),
+    ('004', '年末調整適用区分2', '7', '増（特）'),
+    ('004', '年末調整適用区分2', '8', '認（特）'),
+    ('004', '年末調整適用区分2', '9', '震（特）'),
+    ('004', '年末調整適用区分2', '10', '住（特特）'),
+    ('004', '年末調整適用区分2', '11', '増（特特）'),
+    ('004', '年末調整適用区分2', '12', '認（特特）'),
+    ('004', '年末調整適用区分2', '13', '震（特特）'),
+    ('004', '年末調整適用区分2', '14', '住（特特特）'),
+    ('004', '年末調整適用区分2', '15', '増（特特特）'),
+    ('004', '年末調整適用区分2', '16', '認（特特特）'),
+    ('004', '年末調整適用区分2', '17', '震（特特特）');
+-- ===== job 20 ここまで =====

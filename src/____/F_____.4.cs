@@ -260,8 +260,8 @@ namespace PayCalcDX.給与賞与
             }
             else
             {
-                // A code other than 1, 2 or 3 returns 0 rather than the input value.
-                return 0;
+                // No rounding code ("", なし): the fraction is dropped.
+                return (int)suti;
             }
         }
         #endregion
@@ -859,16 +859,16 @@ namespace PayCalcDX.給与賞与
 
                         decimal Kojogaku = mFunction.dblCng(otsuzeiDai2Table.Rows[0]["控除額"].ToString());
 
-                        // 課税対象額×２５％
+                        // 課税対象額×２．５
 
-                        decimal keisangaku25 = (decimal)keisangaku * (decimal)0.25;
-                        // The 25% and 15% shares are each taken through 第１表 and then 第３表, with the
-                        // 第２表 amount subtracted in between. Only their difference is used below.
+                        decimal keisangaku25 = (decimal)keisangaku * MConst.OTSUZEI_ZEIRITSUA;
+                        // The 2.5-times and 1.5-times amounts are each taken through 第１表 and then 第３表,
+                        // with the 第２表 amount subtracted in between. Only their difference is used below.
                         decimal otsu1_25 = otsuzeiDai1Keisan(keisangaku25, dbAccess);
                         keisangaku25 = otsuzeiDai3Keisan(keisangaku25 - otsu1_25 - Kojogaku, dbAccess);
-                        // 課税対象額×１５％
+                        // 課税対象額×１．５
 
-                        decimal keisangaku15 = (decimal)keisangaku * (decimal)0.15;
+                        decimal keisangaku15 = (decimal)keisangaku * MConst.OTSUZEI_ZEIRITSUB;
                         decimal otsu1_15 = otsuzeiDai1Keisan(keisangaku15, dbAccess);
                         keisangaku15 = otsuzeiDai3Keisan(keisangaku15 - otsu1_15 - Kojogaku, dbAccess);
 

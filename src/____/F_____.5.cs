@@ -5,9 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using Microsoft.VisualBasic;
-using VBReport.Common;
-using VBReport.Report;
-using VBReport.Preview;
 using PayCalcDX.標準モジュール;
 
 namespace PayCalcDX.給与賞与
@@ -223,7 +220,8 @@ namespace PayCalcDX.給与賞与
         /// <summary> データグリッドの選択変更処理 </summary>
         private void dgv_選択_SelectionChanged(object sender, EventArgs e)
         {
-            if (loadFlg == true)
+            // Mono は選択を移すとき、先に選択を外した状態でもこのイベントを起こすので、その呼出しも無視する
+            if (loadFlg == true || dgv_選択.SelectedRows.Count == 0)
             {
                 return;
             }
@@ -967,13 +965,14 @@ namespace PayCalcDX.給与賞与
                         kai = Math.Floor(total * kaigo / 100);
                     }
 
-                    if ((ken + kai) % 1 > 0.5m)
+                    // 健康保険分と介護保険分を合算した額の50銭超を切り上げ、健康保険の額を引く（給与の控除項目計算と同じ）
+                    if (total * (kenko + kaigo) / 100 % 1 > 0.5m)
                     {
-                        txt_介護保険.Text = (Math.Floor(ken + kai) + 1 - kenkoInp).ToString();
+                        txt_介護保険.Text = (Math.Floor(total * (kenko + kaigo) / 100) + 1 - kenkoInp).ToString();
                     }
                     else
                     {
-                        txt_介護保険.Text = (Math.Floor(ken + kai) - kenkoInp).ToString();
+                        txt_介護保険.Text = (Math.Floor(total * (kenko + kaigo) / 100) - kenkoInp).ToString();
                     }
                 }
 

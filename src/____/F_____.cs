@@ -534,7 +534,9 @@ namespace PayCalcDX.給与賞与
         private void dgv_選択_SelectionChanged(object sender, EventArgs e)
         {
 
-            if ((this.loadFlg == true))
+            // Mono clears the selection, raising this event with no row selected, before it
+            // selects the new row; that intermediate call is ignored as well.
+            if ((this.loadFlg == true) || this.dgv_選択.SelectedRows.Count == 0)
             {
                 //何もしない
             }

@@ -1,8 +1,4 @@
 using AdvanceSoftware.VBReport;
-using AdvanceSoftware.VBReport.CellObject;
-using AdvanceSoftware.VBReport.CellType;
-using AdvanceSoftware.VBReport.DataObject;
-using AdvanceSoftware.VBReport.FormulaFunc;
 using PayCalcDX.帳票印刷;
 using PayCalcDX.標準モジュール;
 using System;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using PayCalcDX.帳票印刷;
 using AdvanceSoftware.VBReport;
-using PayCalcDX.帳票印刷.給与関連;
 
 namespace PayCalcDX.年末調整
 {

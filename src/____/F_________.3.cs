@@ -497,6 +497,10 @@ namespace PayCalcDX.年末調整
                 {
                     txtFuyo6Birth.Focus();
                 }
+                else if (txtFuyo7Birth.Text == "" && (txtFuyo7.Text != "" || txtFuyokn7.Text != ""))
+                {
+                    txtFuyo7Birth.Focus();
+                }
                 else
                 {   // 逆順の時は前に戻す 20121030
                     // Shift+Enter goes backwards, like Shift+Tab. The gap checks above take

@@ -4,11 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using PayCalcDX.年末調整;
-using PayCalcDX.報告書;
-using PayCalcDX.帳簿;
 using PayCalcDX.標準モジュール;
-using VBReport.Excel;
-using VBReport.Layout;
 
 namespace PayCalcDX.年末調整
 {

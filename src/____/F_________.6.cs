@@ -1,22 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VBReport.Classes;
-using VBReport.Columns;
-using VBReport.Common;
-using VBReport.Enum;
-using VBReport.engine;
-using VBReport.Extensions;
-using VBReport.Formatters;
-using VBReport.Free;
-using VBReport.Interface;
-using VBReport.page;
-using VBReport.Previews;
-using VBReport.Properties;
-using VBReport.report;
-using VBReport.Tables;
-using VBReport.Toolbar;
-using VBReport.Viewer;
-using VBReport.Zoom;
 using PayCalcDX.標準モジュール;
 using System.Data.SQLite;
 

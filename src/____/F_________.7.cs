@@ -548,7 +548,7 @@ namespace PayCalcDX.年末調整
             //収入チェック
             if (mFunc.chkFuyoSyunyu(dbAccess, processAgeDate, birth, syunyuSyurui, syunyuKinga))
             {
-                //同居
+                //居住者（同居・別居とも。呼出元は非居住者でないことを渡す）
                 if (doukyo)
                 {
                     if (mFunc.chkNenrei(birth, processAgeDate.NENCHO_NEN_16_IJYOU, "") || ipanShogai || tokubetuShogai)
@@ -558,12 +558,12 @@ namespace PayCalcDX.年末調整
                 }
                 else
                 {
-                    //非同居
+                    //非居住者
                     if (mFunc.chkNenrei(birth, processAgeDate.NENCHO_NEN_16_IJYOU, processAgeDate.NENCHO_NEN_30_MIMAN))
                     {
                         return true;
                     }
-                    //非同居老人
+                    //非居住者の老人
                     else if (mFunc.chkNenrei(birth, processAgeDate.NENCHO_NEN_70_IJYOU, ""))
                     {
                         return true;
@@ -760,7 +760,7 @@ namespace PayCalcDX.年末調整
                 // amounts. The same pattern repeats for slots 2 to 7.
                 if (chkFuyoKoujo(cmb_年間_親族1.SelectedValue?.ToString(),
                                  mFunc.decimalBlankNullToZero(txtShinzKyu1.Text),
-                                 chkFuyo1Do.Checked,
+                                 !chkFuyo1Hi.Checked,
                                  txtFuyo1Birth.Text,
                                  optFuyo1Shog.Checked,
                                  optFuyo1SPShog.Checked,
@@ -780,7 +780,7 @@ namespace PayCalcDX.年末調整
             {
                 if (chkFuyoKoujo(cmb_年間_親族2.SelectedValue?.ToString(),
                                  mFunc.decimalBlankNullToZero(txtShinzKyu2.Text),
-                                 chkFuyo2Do.Checked,
+                                 !chkFuyo2Hi.Checked,
                                  txtFuyo2Birth.Text,
                                  optFuyo2Shog.Checked,
                                  optFuyo2SPShog.Checked,
@@ -800,7 +800,7 @@ namespace PayCalcDX.年末調整
             {
                 if (chkFuyoKoujo(cmb_年間_親族3.SelectedValue?.ToString(),
                                  mFunc.decimalBlankNullToZero(txtShinzKyu3.Text),
-                                 chkFuyo3Do.Checked,
+                                 !chkFuyo3Hi.Checked,
                                  txtFuyo3Birth.Text,
                                  optFuyo3Shog.Checked,
                                  optFuyo3SPShog.Checked,
@@ -820,7 +820,7 @@ namespace PayCalcDX.年末調整
             {
                 if (chkFuyoKoujo(cmb_年間_親族4.SelectedValue?.ToString(),
                                  mFunc.decimalBlankNullToZero(txtShinzKyu4.Text),
-                                 chkFuyo4Do.Checked,
+                                 !chkFuyo4Hi.Checked,
                                  txtFuyo4Birth.Text,
                                  optFuyo4Shog.Checked,
                                  optFuyo4SPShog.Checked,
@@ -840,7 +840,7 @@ namespace PayCalcDX.年末調整
             {
                 if (chkFuyoKoujo(cmb_年間_親族5.SelectedValue?.ToString(),
                                  mFunc.decimalBlankNullToZero(txtShinzKyu5.Text),
-                                 chkFuyo5Do.Checked,
+                                 !chkFuyo5Hi.Checked,
                                  txtFuyo5Birth.Text,
                                  optFuyo5Shog.Checked,
                                  optFuyo5SPShog.Checked,
@@ -860,7 +860,7 @@ namespace PayCalcDX.年末調整
             {
                 if (chkFuyoKoujo(cmb_年間_親族6.SelectedValue?.ToString(),
                                  mFunc.decimalBlankNullToZero(txtShinzKyu6.Text),
-                                 chkFuyo6Do.Checked,
+                                 !chkFuyo6Hi.Checked,
                                  txtFuyo6Birth.Text,
                                  optFuyo6Shog.Checked,
                                  optFuyo6SPShog.Checked,
@@ -880,7 +880,7 @@ namespace PayCalcDX.年末調整
             {
                 if (chkFuyoKoujo(cmb_年間_親族7.SelectedValue?.ToString(),
                                  mFunc.decimalBlankNullToZero(txtShinzKyu7.Text),
-                                 chkFuyo7Do.Checked,
+                                 !chkFuyo7Hi.Checked,
                                  txtFuyo7Birth.Text,
                                  optFuyo7Shog.Checked,
                                  optFuyo7SPShog.Checked,

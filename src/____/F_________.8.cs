@@ -1,7 +1,5 @@
 using System.Data.SQLite;
 using System.Windows.Forms;
-using PayCalcDX.Model;
-using PayCalcDX.共通.EncLib;
 using PayCalcDX.標準モジュール;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using PayCalcDX.年末調整;

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 using AdvanceSoftware.VBReport;
-using AdvanceSoftware.VBReport10.MapInfo;
 using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;
@@ -8,11 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using PayCalcDX.標準モジュール;
 using Microsoft.VisualBasic;
-using static PayCalcDX.標準モジュール.ConstantsMod;
-using static PayCalcDX.標準モジュール.APIs;
-using static PayCalcDX.標準モジュール.SubMod;
-using static PayCalcDX.標準モジュール.FunctionMod;
-using AdvanceSoftware.VBReport.Excel.SheetStruct;
 
 namespace PayCalcDX.帳票印刷
 {

@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Text;
 using PayCalcDX.標準モジュール;
-using PayCalcDX.明細書;
 using System.IO;
 using System.Reflection;
 using System.Data.SQLite;

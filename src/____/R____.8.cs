@@ -1,18 +1,11 @@
 #pragma warning disable 1591
 using AdvanceSoftware.VBReport;
-using AdvanceSoftware.VBReport10.MapInfo;
 using System;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using PayCalcDX.標準モジュール;
 using Microsoft.VisualBasic;
-using static PayCalcDX.標準モジュール.ConstantsMod;
-using static PayCalcDX.標準モジュール.APIs;
-using static PayCalcDX.標準モジュール.SubMod;
-using static PayCalcDX.標準モジュール.FunctionMod;
 
 namespace PayCalcDX.帳票印刷
 {

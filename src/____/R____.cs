@@ -1,6 +1,5 @@
 using AdvanceSoftware.VBReport;
 using PayCalcDX.標準モジュール;
-using PayCalcDX.Model;
 using System;
 using System.Data.SQLite;
 using System.IO;

@@ -190,8 +190,8 @@ namespace PayCalcDX.導入設定
                         cellReport.Cell("**所得税_扶養者情報_内同居親等").Value = reader["扶養親族同居老親"];
                         cellReport.Cell("**所得税_扶養者情報_内老人扶養親族").Value = reader["扶養親族老人"];
                         cellReport.Cell("**所得税_扶養者情報_内特定扶養親族").Value = reader["扶養親族特定"];
-                        cellReport.Cell("**所得税_扶養者情報_内特別障害").Value = reader["扶養親族同居特別"];
-                        cellReport.Cell("**所得税_扶養者情報_内特別障害_（内同居").Value = reader["扶養親族特別障害"];
+                        cellReport.Cell("**所得税_扶養者情報_内特別障害").Value = reader["扶養親族特別障害"];
+                        cellReport.Cell("**所得税_扶養者情報_内特別障害_（内同居").Value = reader["扶養親族同居特別"];
                         cellReport.Cell("**所得税_扶養者情報_内一般障害").Value = reader["扶養親族一般障害"];
                         cellReport.Cell("**所得税_特定親族").Value = reader["特定親族数"];
                         cellReport.Cell("**住民税_1月～5月（前期）").Value = reader["住民税1_5月"];

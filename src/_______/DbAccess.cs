@@ -17,10 +17,15 @@ namespace PayCalcDX.標準モジュール
         private List<SQLiteDataReader> readers = new List<SQLiteDataReader>();
 
         /// <summary>
-        /// 接続（作業フォルダは呼出し毎に MConst から読む）
+        /// 接続（作業フォルダは呼出し毎に MConst から読む）。接続中なら何もしない
+        /// （帳票は開いたリーダーを読み続けながら open を呼び直す：R_賞台帳月 のページ毎、R_賞台帳従 の従業員毎）
         /// </summary>
         public void open()
         {
+            if (conn != null && conn.State == ConnectionState.Open)
+            {
+                return;
+            }
             close();
             string path = (MConst.DATABASE_DECRYPT_PATH + MConst.DATABASE_DECRYPT_FOLDER + MConst.DATABASE_DECRYPT_NAME)
                 .Replace('\\', Path.DirectorySeparatorChar);

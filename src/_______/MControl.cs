@@ -35,5 +35,32 @@ namespace PayCalcDX.標準モジュール
                 db.close();
             }
         }
+
+        /// <summary>
+        /// M_部門情報の部門番号と部門名をコンボボックスに設定（SelectedItem の Key が部門番号）。名称のない番号は出さない
+        /// </summary>
+        public void getBumon(ComboBox cmb)
+        {
+            DbAccess db = new DbAccess();
+            try
+            {
+                db.open();
+                DataTable dt = db.executeQueryAdapter("SELECT 部門番号, 部門名 FROM M_部門情報 WHERE IFNULL(部門名, '') != '' ORDER BY CAST(部門番号 AS INTEGER)");
+                List<CmbObject> items = new List<CmbObject>();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    CmbObject item = new CmbObject();
+                    item.CmbObj(dr["部門番号"].ToString(), dr["部門名"].ToString());
+                    items.Add(item);
+                }
+                cmb.DisplayMember = "Value";
+                cmb.ValueMember = "Key";
+                cmb.DataSource = items;
+            }
+            finally
+            {
+                db.close();
+            }
+        }
     }
 }
