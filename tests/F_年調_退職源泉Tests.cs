@@ -88,6 +88,7 @@ namespace PayCalcDX.Tests
                     TestDb.Get<TextBox>(form, "txt_SyusyokuDate").Text = "2001/04/01";
                     // 勤続 25 年 → 800万円 + 70万円 × 5 年
                     TestDb.Get<TextBox>(form, "txt_Kinzoku").Text = "25";
+                    TestDb.Get<TextBox>(form, "txt_Kinzoku").Modified = true;     // 入力したとき
                     TestDb.Call(form, "txt_Kinzoku_Validated", null, EventArgs.Empty);
                     Assert.Equal("1150", TestDb.Get<TextBox>(form, "txt_Koujo").Text);
 
@@ -137,6 +138,7 @@ namespace PayCalcDX.Tests
                                           Tuple.Create("20", "800"), Tuple.Create("21", "870") })
                 {
                     kinzoku.Text = c.Item1;
+                    kinzoku.Modified = true;
                     TestDb.Call(form, "txt_Kinzoku_Validated", null, EventArgs.Empty);
                     Assert.Equal(c.Item2, koujo.Text);
                 }

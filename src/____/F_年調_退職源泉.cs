@@ -194,14 +194,16 @@ namespace PayCalcDX.年末調整
         }
 
         /// <summary>
-        /// 勤続年数を入れたら退職所得控除額（万円）を計算して入れる（障害者になったことによる退職の加算などは手で直す）
+        /// 勤続年数を入れたら退職所得控除額（万円）を計算して入れる（障害者になったことによる退職の加算などは手で直す）。
+        /// 勤続年数を書き換えたときだけ計算し、手で直した控除額は勤続年数の欄を通り過ぎただけでは変えない
         /// </summary>
         private void txt_Kinzoku_Validated(object sender, EventArgs e)
         {
-            if (txt_Kinzoku.Text == "")
+            if (txt_Kinzoku.Text == "" || txt_Kinzoku.Modified == false)
             {
                 return;
             }
+            txt_Kinzoku.Modified = false;
 
             int nensu;
             int koujo;

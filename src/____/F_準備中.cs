@@ -12,9 +12,6 @@ namespace PayCalcDX.給与賞与
 
 namespace PayCalcDX.年末調整
 {
-    public class F_源泉徴収票印刷 : Form { public F_源泉徴収票印刷() { this.Text = "準備中"; } }
-    public class F_集計表印刷 : Form { public F_集計表印刷() { this.Text = "準備中"; } }
-    public class F_法定調書印刷 : Form { public F_法定調書印刷() { this.Text = "準備中"; } }
 }
 
 namespace PayCalcDX.諸設定バックアップ

@@ -788,7 +788,7 @@ namespace PayCalcDX.帳票印刷
                         if (dr["扶養親族名前" + j].ToString() != "")
                         {
                             //info 特定扶養親族の数の処理
-                            if (fs.chkNenrei(dr["扶養親族生年月日" + j].ToString(), restrictDate19At, restrictDate23At) && fs.intBlankNullToZero(dr["特定親族" + j + "控除"].ToString()) == 0)
+                            if (fs.chkNenrei(dr["扶養親族生年月日" + j].ToString(), restrictDate19Under, restrictDate23At) && fs.intBlankNullToZero(dr["特定親族" + j + "控除"].ToString()) == 0)
                             {
                                 register01 += 1;
                             }//特定親族の数
@@ -808,7 +808,7 @@ namespace PayCalcDX.帳票印刷
                             }
                             // その他 covers the two ranges 23 to 70 and 16 to 19, which are kept
                             // apart so that 特定 and 老人 are not counted twice.
-                            if (fs.chkNenrei(dr["扶養親族生年月日" + j].ToString(), restrictDate23Under, restrictDate70At) || fs.chkNenrei(dr["扶養親族生年月日" + j].ToString(), restrictDate16Under, restrictDate19Under))
+                            if (fs.chkNenrei(dr["扶養親族生年月日" + j].ToString(), restrictDate23Under, restrictDate70At) || fs.chkNenrei(dr["扶養親族生年月日" + j].ToString(), restrictDate16Under, restrictDate19At))
                             {
                                 register05 += 1;
                             }

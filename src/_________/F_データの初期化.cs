@@ -177,14 +177,38 @@ namespace PayCalcDX.諸設定バックアップ
 
                 // 終了メッセージ（消去した種類ごと）
                 List<string> kanryo = new List<string>();
-                if (this.chk_会社情報.Checked) kanryo.Add(MConst.SB007I);
-                if (this.chk_支給日情報.Checked) kanryo.Add(MConst.SB008I);
-                if (this.chk_支給控除設定情報.Checked) kanryo.Add(MConst.SB010I);
-                if (this.chk_従業員情報.Checked) kanryo.Add(MConst.SB011I);
-                if (this.chk_給与計算データ.Checked) kanryo.Add(MConst.SB012I);
-                if (this.chk_賞与計算データ.Checked) kanryo.Add(MConst.SB013I);
-                if (this.chk_年末調整計算データ.Checked) kanryo.Add(MConst.SB014I);
-                if (this.chk_アクセスログ.Checked) kanryo.Add(MConst.SB015I);
+                if (this.chk_会社情報.Checked)
+                {
+                    kanryo.Add(MConst.SB007I);
+                }
+                if (this.chk_支給日情報.Checked)
+                {
+                    kanryo.Add(MConst.SB008I);
+                }
+                if (this.chk_支給控除設定情報.Checked)
+                {
+                    kanryo.Add(MConst.SB010I);
+                }
+                if (this.chk_従業員情報.Checked)
+                {
+                    kanryo.Add(MConst.SB011I);
+                }
+                if (this.chk_給与計算データ.Checked)
+                {
+                    kanryo.Add(MConst.SB012I);
+                }
+                if (this.chk_賞与計算データ.Checked)
+                {
+                    kanryo.Add(MConst.SB013I);
+                }
+                if (this.chk_年末調整計算データ.Checked)
+                {
+                    kanryo.Add(MConst.SB014I);
+                }
+                if (this.chk_アクセスログ.Checked)
+                {
+                    kanryo.Add(MConst.SB015I);
+                }
                 MessageBox.Show(string.Join("\r\n", kanryo), MConst.MSG_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 this.chk_会社情報.Checked = false;
