@@ -105,9 +105,11 @@ namespace PayCalcDX.Tests
             using (var db = new TestDb())
             {
                 準備(db);
-                // 令和7年分（支給年 2025）：2007/01/01 生まれは 19 歳（特定扶養）、2007/01/02 生まれは 18 歳（その他）
-                db.Execute("UPDATE T_年末調整 SET 扶養親族名前1 = '山田一郎', 扶養親族生年月日1 = '2007/01/01', " +
-                           "扶養親族名前2 = '山田二郎', 扶養親族生年月日2 = '2007/01/02' WHERE Number = 1");
+                // 処理年（SYR_NEN）の年末に、(年−19)/01/01 生まれは 19 歳（特定扶養）、(年−19)/01/02 生まれは 18 歳（その他）
+                ProcessAgeDate pad = new ProcessAgeDateSet().DateSet();
+                db.Execute("UPDATE M_支給日情報 SET 支給年 = @p0", pad.SYR_NEN);
+                db.Execute("UPDATE T_年末調整 SET 扶養親族名前1 = '山田一郎', 扶養親族生年月日1 = @p0, " +
+                           "扶養親族名前2 = '山田二郎', 扶養親族生年月日2 = @p1 WHERE Number = 1", pad.NENCHO_NEN_19_IJYOU, pad.NENCHO_NEN_19_MIMAN);
 
                 Document doc = new R_源泉徴収票().createReport("給料・賞与", "令和", "7", new[] { "1" });
 
