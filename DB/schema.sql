@@ -875,7 +875,7 @@ CREATE TABLE T_マイナンバー情報 (
     扶養親族７ TEXT
 );
 
--- 年末調整（最小限：マイナンバー登録が配偶者・扶養親族の名前のある欄だけを入力可にする。年末調整の列は年末調整の job で加える）
+-- 年末調整（従業員 1 人 1 行。マイナンバー登録は配偶者・扶養親族の名前のある欄だけを入力可にする）
 CREATE TABLE T_年末調整 (
     Number INTEGER PRIMARY KEY,
     配偶者 TEXT,
@@ -890,7 +890,7 @@ CREATE TABLE T_年末調整 (
     -- 乙欄 '1' する/'2' 未済/'3' 乙欄、寡婦 '1' 寡婦/'2' ひとり親/'3' 該当しない、障害・配偶者障害・扶養親族障害N '1' 一般/'2' 特別/'3' 該当しない、
     -- 未成年・勤労学生・死亡退職・災害者・外国人・所得金額調整控除適用区分・就職・退職・同居・非居住者・源泉徴収票提出 '1'/'0'、
     -- 扶養親族留学送金区分N '0'/'1' 留学/'2' 送金、収入種類 '1' なし/'2' 給与/'3' 年金/'4' 所得、住民税コード = M_報告書提出先情報.提出先番号、
-    -- 適用区分 = M_コード 003/004。給与N月・社保N月… の月別・回別の欄は jobs 14・15 の節で加える。
+    -- 適用区分 = M_コード 003/004。
     乙欄 TEXT,
     源泉徴収票提出 TEXT,
     源泉徴収票摘要欄追記文 TEXT,
@@ -981,79 +981,27 @@ CREATE TABLE T_年末調整 (
     所得税 INTEGER,
     年調所得税額 INTEGER,
     年調年税額 INTEGER,
-    過不足額 INTEGER
+    過不足額 INTEGER,
+    -- jobs 14・15：給与処理の登録が 給与N月（課税支給額）・社保N月・源泉N月・給与扶養親族数N月 を、賞与処理の登録が
+    -- 賞与N・社保賞与N・源泉賞与N・賞与扶養親族数N回目 を、従業員の行へ UPDATE する（N は半角、行がなければ何もしない）。
+    給与1月 INTEGER, 社保1月 INTEGER, 源泉1月 INTEGER, 給与扶養親族数1月 INTEGER,
+    給与2月 INTEGER, 社保2月 INTEGER, 源泉2月 INTEGER, 給与扶養親族数2月 INTEGER,
+    給与3月 INTEGER, 社保3月 INTEGER, 源泉3月 INTEGER, 給与扶養親族数3月 INTEGER,
+    給与4月 INTEGER, 社保4月 INTEGER, 源泉4月 INTEGER, 給与扶養親族数4月 INTEGER,
+    給与5月 INTEGER, 社保5月 INTEGER, 源泉5月 INTEGER, 給与扶養親族数5月 INTEGER,
+    給与6月 INTEGER, 社保6月 INTEGER, 源泉6月 INTEGER, 給与扶養親族数6月 INTEGER,
+    給与7月 INTEGER, 社保7月 INTEGER, 源泉7月 INTEGER, 給与扶養親族数7月 INTEGER,
+    給与8月 INTEGER, 社保8月 INTEGER, 源泉8月 INTEGER, 給与扶養親族数8月 INTEGER,
+    給与9月 INTEGER, 社保9月 INTEGER, 源泉9月 INTEGER, 給与扶養親族数9月 INTEGER,
+    給与10月 INTEGER, 社保10月 INTEGER, 源泉10月 INTEGER, 給与扶養親族数10月 INTEGER,
+    給与11月 INTEGER, 社保11月 INTEGER, 源泉11月 INTEGER, 給与扶養親族数11月 INTEGER,
+    給与12月 INTEGER, 社保12月 INTEGER, 源泉12月 INTEGER, 給与扶養親族数12月 INTEGER,
+    賞与1 INTEGER, 社保賞与1 INTEGER, 源泉賞与1 INTEGER, 賞与扶養親族数1回目 INTEGER,
+    賞与2 INTEGER, 社保賞与2 INTEGER, 源泉賞与2 INTEGER, 賞与扶養親族数2回目 INTEGER,
+    賞与3 INTEGER, 社保賞与3 INTEGER, 源泉賞与3 INTEGER, 賞与扶養親族数3回目 INTEGER,
+    賞与4 INTEGER, 社保賞与4 INTEGER, 源泉賞与4 INTEGER, 賞与扶養親族数4回目 INTEGER
 );
 -- ===== job 12 ここまで =====
-
--- ===== jobs 14・15 給与処理・賞与処理：T_年末調整 の月別・回別の欄 =====
--- 給与処理の登録が 給与N月（課税支給額）・社保N月・源泉N月・給与扶養親族数N月 を、賞与処理の登録が
--- 賞与N・社保賞与N・源泉賞与N・賞与扶養親族数N回目 を、従業員の行へ UPDATE する（N は半角、行がなければ何もしない）。
--- T_年末調整 は年末調整の job が定義する表なので、ここでは列を加えるだけにする（定義し直すときは CREATE へ移す）。
-ALTER TABLE T_年末調整 ADD COLUMN 給与1月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保1月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉1月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数1月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与2月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保2月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉2月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数2月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与3月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保3月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉3月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数3月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与4月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保4月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉4月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数4月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与5月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保5月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉5月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数5月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与6月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保6月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉6月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数6月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与7月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保7月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉7月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数7月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与8月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保8月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉8月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数8月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与9月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保9月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉9月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数9月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与10月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保10月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉10月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数10月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与11月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保11月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉11月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数11月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与12月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保12月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉12月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 給与扶養親族数12月 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 賞与1 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保賞与1 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉賞与1 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 賞与扶養親族数1回目 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 賞与2 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保賞与2 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉賞与2 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 賞与扶養親族数2回目 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 賞与3 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保賞与3 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉賞与3 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 賞与扶養親族数3回目 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 賞与4 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 社保賞与4 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 源泉賞与4 INTEGER;
-ALTER TABLE T_年末調整 ADD COLUMN 賞与扶養親族数4回目 INTEGER;
--- ===== jobs 14・15 ここまで =====
 
 -- ===== jobs 21・22: 退職所得の源泉徴収票・報酬、料金、契約金及び賞金の支払調書 =====
 -- （F_年調_退職源泉・F_退職者選択・R_退職源泉、F_年調_報酬・R_報酬、R_合計表が集計する）

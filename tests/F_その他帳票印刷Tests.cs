@@ -28,7 +28,7 @@ namespace PayCalcDX.Tests
                     Assert.True(TestDb.Get<RadioButton>(form, "rb_銀行表").Checked);
                     Assert.True(TestDb.Get<RadioButton>(form, "op1").Checked);
 
-                    Document doc = F_支払明細書Tests.プレビュー(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty));
+                    Document doc = TestDb.プレビュー(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty));
 
                     Assert.NotNull(doc);
                     Assert.Single(doc.ViewData);

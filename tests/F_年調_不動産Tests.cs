@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using AdvanceSoftware.VBReport;
-using PayCalcDX.帳票印刷;
 using PayCalcDX.年末調整;
 using PayCalcDX.標準モジュール;
 using Xunit;
@@ -43,21 +42,6 @@ namespace PayCalcDX.Tests
             return timer;
         }
 
-        // 印刷ボタンで開いた印刷ビューアの Document を取って閉じる
-        internal static Document プレビュー(Button btn)
-        {
-            Document shown = null;
-            using (開いたら<F_印刷ビューア>(f =>
-            {
-                shown = TestDb.Get<ViewerControl>(f, "viewerControl1").Document;
-                f.Close();
-            }))
-            {
-                btn.PerformClick();
-            }
-            return shown;
-        }
-
         [Fact]
         public void 登録した支払調書を印刷すると支払を受ける者と支払金額が出る()
         {
@@ -88,7 +72,7 @@ namespace PayCalcDX.Tests
                     form.Show();
                     Assert.Equal(db.Scalar("SELECT No FROM T_不動産情報").ToString(), TestDb.Get<TextBox>(form, "txt_Code").Text);
 
-                    Document doc = プレビュー(TestDb.Get<Button>(form, "btn_印刷"));
+                    Document doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
 
                     Assert.NotNull(doc);
                     PageData page = Assert.Single(doc.ViewData);

@@ -52,7 +52,7 @@ namespace PayCalcDX.Tests
                 {
                     form.Show();
                     Assert.Equal("修正", TestDb.Get<Label>(form, "Lblmode").Text);
-                    Document doc = F_年調_不動産Tests.プレビュー(TestDb.Get<Button>(form, "cmdInsatu"));
+                    Document doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "cmdInsatu").PerformClick());
 
                     Assert.NotNull(doc);
                     PageData page = Assert.Single(doc.ViewData);

@@ -49,7 +49,7 @@ namespace PayCalcDX.Tests
                 using (var form = new F_年調_不動産譲受())
                 {
                     form.Show();
-                    Document doc = F_年調_不動産Tests.プレビュー(TestDb.Get<Button>(form, "cmdInsatu"));
+                    Document doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "cmdInsatu").PerformClick());
 
                     Assert.NotNull(doc);
                     PageData page = Assert.Single(doc.ViewData);

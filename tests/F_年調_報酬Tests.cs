@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using AdvanceSoftware.VBReport;
-using PayCalcDX.帳票印刷;
 using PayCalcDX.年末調整;
 using PayCalcDX.標準モジュール;
 using Xunit;
@@ -54,7 +53,7 @@ namespace PayCalcDX.Tests
                     form.Show();
                     Assert.Equal("修正", TestDb.Get<Label>(form, "Lbl_mode").Text);
                     Assert.Equal("2", TestDb.Get<ComboBox>(form, "cmb_Gou").SelectedValue);
-                    Document doc = F_年調_退職源泉Tests.モーダル<F_印刷ビューア>(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty), null);
+                    Document doc = TestDb.プレビュー(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty));
 
                     Assert.NotNull(doc);
                     Assert.Equal(1, doc.ViewData.Count);

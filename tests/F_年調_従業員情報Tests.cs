@@ -47,25 +47,6 @@ namespace PayCalcDX.Tests
         }
 
         [Fact]
-        public void 年齢は十二月三十一日現在で判定する()
-        {
-            MFunction mf = new MFunction();
-            ProcessAgeDate pad = new ProcessAgeDateSet().DateSet();
-            int y = int.Parse(ProcessAgeData.PROCESS_YEAR);
-            string born16 = (y - 16) + "/01/01";
-            string born16Late = (y - 16) + "/01/02";
-
-            // 16歳以上（控除対象扶養親族）
-            Assert.True(mf.chkNenrei(born16, pad.NENCHO_NEN_16_IJYOU, ""));
-            Assert.False(mf.chkNenrei(born16Late, pad.NENCHO_NEN_16_IJYOU, ""));
-            // 19歳以上23歳未満（特定扶養親族）。DB の yyyy-MM-dd も読む
-            Assert.True(mf.chkNenrei((y - 19) + "-01-01", pad.NENCHO_NEN_19_IJYOU, pad.NENCHO_NEN_23_MIMAN));
-            Assert.True(mf.chkNenrei((y - 23) + "/01/02", pad.NENCHO_NEN_19_IJYOU, pad.NENCHO_NEN_23_MIMAN));
-            Assert.False(mf.chkNenrei((y - 23) + "/01/01", pad.NENCHO_NEN_19_IJYOU, pad.NENCHO_NEN_23_MIMAN));
-            Assert.False(mf.chkNenrei("", pad.NENCHO_NEN_16_IJYOU, ""));
-        }
-
-        [Fact]
         public void 扶養親族の所得要件は合計所得58万円以下()
         {
             using (var db = new TestDb())

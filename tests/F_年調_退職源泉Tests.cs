@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using AdvanceSoftware.VBReport;
-using PayCalcDX.帳票印刷;
 using PayCalcDX.年末調整;
 using PayCalcDX.標準モジュール;
 using Xunit;
@@ -13,44 +12,6 @@ namespace PayCalcDX.Tests
     /// </summary>
     public class F_年調_退職源泉Tests
     {
-        // 開いたモーダル画面（型 T）に対して action を行う。ビューアなら表示された Document を返す
-        internal static Document モーダル<T>(Action click, Action<T> action) where T : Form
-        {
-            Document shown = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is T)
-                    {
-                        timer.Stop();
-                        if (f is F_印刷ビューア)
-                        {
-                            shown = TestDb.Get<ViewerControl>(f, "viewerControl1").Document;
-                            f.Close();
-                        }
-                        else
-                        {
-                            action((T)f);
-                        }
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                click();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return shown;
-        }
-
         [Fact]
         public void 退職者を選んで登録し印刷すると源泉徴収票に金額が出る()
         {
@@ -69,13 +30,16 @@ namespace PayCalcDX.Tests
                 {
                     form.Show();
                     // 退職者選択で 1 人目（退職者は山田太郎だけ）を代入する
-                    モーダル<F_退職者選択>(() => TestDb.Call(form, "btn_退職者_Click", null, EventArgs.Empty), f =>
+                    using (F_年調_不動産Tests.開いたら<F_退職者選択>(f =>
                     {
                         DataGridView dgv = TestDb.Get<DataGridView>(f, "dgv_選択");
                         Assert.Equal(1, dgv.Rows.Count);
                         dgv.Rows[0].Selected = true;
                         TestDb.Call(f, "btn_代入_Click", null, EventArgs.Empty);
-                    });
+                    }))
+                    {
+                        TestDb.Call(form, "btn_退職者_Click", null, EventArgs.Empty);
+                    }
                     Assert.Equal("山田太郎", TestDb.Get<TextBox>(form, "txt_Name").Text);
                     Assert.Equal("東京都港区1-2　テストビル3F", TestDb.Get<TextBox>(form, "txt_Adress").Text);
                     Assert.Equal("2026/03/31", TestDb.Get<TextBox>(form, "txt_TaisyokuDate").Text);
@@ -107,7 +71,7 @@ namespace PayCalcDX.Tests
                 {
                     form.Show();
                     Assert.Equal("修正", TestDb.Get<Label>(form, "Lbl_mode").Text);
-                    Document doc = モーダル<F_印刷ビューア>(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty), null);
+                    Document doc = TestDb.プレビュー(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty));
 
                     Assert.NotNull(doc);
                     Assert.Equal(1, doc.ViewData.Count);

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using AdvanceSoftware.VBReport;
 using PayCalcDX.導入設定;
-using PayCalcDX.帳票印刷;
 using PayCalcDX.標準モジュール;
 using Xunit;
 
@@ -31,7 +30,7 @@ namespace PayCalcDX.Tests
                     Assert.Equal(new[] { MConst.DN005E }, db.Messages);
 
                     TestDb.Get<Button>(form, "btn_全選択").PerformClick();
-                    Document doc = プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
+                    Document doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
 
                     Assert.Equal(new[] { MConst.DN005E, "2" + MConst.DN003I }, db.Messages);
                     Assert.NotNull(doc);
@@ -49,34 +48,5 @@ namespace PayCalcDX.Tests
             }
         }
 
-        // 印刷ビューアが開いたら表示された Document を取って閉じる
-        private static Document プレビュー(Action click)
-        {
-            Document shown = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is F_印刷ビューア)
-                    {
-                        shown = TestDb.Get<ViewerControl>(f, "viewerControl1").Document;
-                        f.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                click();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return shown;
-        }
     }
 }

@@ -32,36 +32,6 @@ namespace PayCalcDX.Tests
                        number, 支給回, 差引支給額, 300000 - 差引支給額, データ個数);
         }
 
-        // 印刷ビューアが開いたら表示された Document を取って閉じる
-        internal static Document プレビュー(Action click)
-        {
-            Document shown = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is F_印刷ビューア)
-                    {
-                        shown = TestDb.Get<ViewerControl>(f, "viewerControl1").Document;
-                        f.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                click();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return shown;
-        }
-
         [Fact]
         public void 印刷_選んだ従業員の給与明細書に差引支給額が出る()
         {
@@ -78,7 +48,7 @@ namespace PayCalcDX.Tests
                     DataGridView dgv = TestDb.Get<DataGridView>(form, "dgv_従業員");
                     dgv.Rows[1].Cells["col_選択"].Value = false;
 
-                    Document doc = プレビュー(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty));
+                    Document doc = TestDb.プレビュー(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty));
 
                     Assert.NotNull(doc);
                     Assert.Single(doc.ViewData);

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using AdvanceSoftware.VBReport;
-using PayCalcDX.帳票印刷;
 using PayCalcDX.給与賞与;
 using Xunit;
 
@@ -24,36 +23,6 @@ namespace PayCalcDX.Tests
                        "(1, '101', '山田太郎', 1, '1', '1'), (2, '102', '鈴木花子', 2, '1', '0')");
         }
 
-        // 印刷ボタン：確認のメッセージは閉じられ（OK = 「いいえ」ではない）、開いた印刷ビューアの Document を取って閉じる
-        private static Document 印刷(Form form)
-        {
-            Document shown = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is F_印刷ビューア)
-                    {
-                        shown = TestDb.Get<ViewerControl>(f, "viewerControl1").Document;
-                        f.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty);
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return shown;
-        }
-
         [Fact]
         public void 給与台帳_2人の氏名と給与が列毎に出て合計が付く()
         {
@@ -70,7 +39,7 @@ namespace PayCalcDX.Tests
                     Assert.True(TestDb.Get<RadioButton>(form, "op1").Checked);
                     Assert.Equal("2026年1月分", TestDb.Get<RadioButton>(form, "op1").Text);
 
-                    Document doc = 印刷(form);
+                    Document doc = TestDb.プレビュー(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty));
 
                     Assert.Equal(1, doc.ViewData.Count);
                     PageData page = doc.ViewData[0];
@@ -111,7 +80,7 @@ namespace PayCalcDX.Tests
                     Assert.Equal(2, cmb.Items.Count);
                     cmb.SelectedIndex = 1;
 
-                    Document doc = 印刷(form);
+                    Document doc = TestDb.プレビュー(() => TestDb.Call(form, "btn_印刷_Click", null, EventArgs.Empty));
 
                     Assert.Equal(1, doc.ViewData.Count);
                     PageData page = doc.ViewData[0];

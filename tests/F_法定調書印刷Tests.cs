@@ -31,7 +31,7 @@ namespace PayCalcDX.Tests
                 using (var form = new F_法定調書印刷())
                 {
                     form.Show();
-                    Document doc = F_源泉徴収票印刷Tests.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
+                    Document doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
 
                     Assert.NotNull(doc);
                     PageData page = Assert.Single(doc.ViewData);
@@ -45,7 +45,7 @@ namespace PayCalcDX.Tests
                     Assert.Equal("長殿", page.GetValue("**市町村名_2"));
 
                     TestDb.Get<RadioButton>(form, "sel_Goukei").Checked = true;
-                    doc = F_源泉徴収票印刷Tests.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
+                    doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
 
                     page = Assert.Single(doc.ViewData);
                     Assert.Equal("合計表", page.SheetName);

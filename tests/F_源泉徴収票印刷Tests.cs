@@ -27,36 +27,6 @@ namespace PayCalcDX.Tests
                        "3360000, 3360000, 720000, 480000, 1200000, 2160000, 118500, 118500, 120900, 24900)");
         }
 
-        // 印刷ビューアが開いたら表示された Document を取って閉じる
-        internal static Document プレビュー(Action click)
-        {
-            Document shown = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is F_印刷ビューア)
-                    {
-                        shown = TestDb.Get<ViewerControl>(f, "viewerControl1").Document;
-                        f.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                click();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-            return shown;
-        }
-
         [Fact]
         public void 印刷_源泉徴収票に支払金額と年税額が出て徴収簿に年調年税額が出る()
         {
@@ -71,7 +41,7 @@ namespace PayCalcDX.Tests
                     Assert.Equal("令和", TestDb.Get<TextBox>(form, "txt_元号").Text);
                     Assert.Equal("7", TestDb.Get<TextBox>(form, "txt_年").Text);
 
-                    Document doc = プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
+                    Document doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
 
                     Assert.NotNull(doc);
                     PageData page = Assert.Single(doc.ViewData);
@@ -88,7 +58,7 @@ namespace PayCalcDX.Tests
 
                     TestDb.Get<RadioButton>(form, "opt徴収簿").Checked = true;
                     Assert.False(TestDb.Get<Button>(form, "btn_PDF").Enabled);
-                    doc = プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
+                    doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
 
                     page = Assert.Single(doc.ViewData);
                     Assert.Equal("徴収簿", page.SheetName);

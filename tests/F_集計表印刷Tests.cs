@@ -29,7 +29,7 @@ namespace PayCalcDX.Tests
                 using (var form = new F_集計表印刷())
                 {
                     form.Show();
-                    Document doc = F_源泉徴収票印刷Tests.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
+                    Document doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
 
                     Assert.NotNull(doc);
                     PageData page = Assert.Single(doc.ViewData);

@@ -4,6 +4,8 @@ using System.Data.SQLite;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using AdvanceSoftware.VBReport;
+using PayCalcDX.帳票印刷;
 using PayCalcDX.標準モジュール;
 using Xunit;
 
@@ -99,6 +101,36 @@ namespace PayCalcDX.Tests
         public static T Get<T>(object target, string field)
         {
             return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+        }
+
+        /// <summary>click で印刷ビューアが開いたら、表示された Document を取って閉じる（開かなければ null）</summary>
+        public static Document プレビュー(Action click)
+        {
+            Document shown = null;
+            Timer viewerTimer = new Timer { Interval = 100 };
+            viewerTimer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is F_印刷ビューア)
+                    {
+                        shown = Get<ViewerControl>(f, "viewerControl1").Document;
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            viewerTimer.Start();
+            try
+            {
+                click();
+            }
+            finally
+            {
+                viewerTimer.Stop();
+                viewerTimer.Dispose();
+            }
+            return shown;
         }
 
         public void Dispose()

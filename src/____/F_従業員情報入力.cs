@@ -81,7 +81,7 @@ namespace PayCalcDX.導入設定
             mc.getConstdt(this.cmb_雇用保険, MConst.KYOHKN_CD);
 
             // 部門・役職（0 = 未設定）、銀行（1 = 現金支給）は会社情報のマスタから。名称のない番号は出さない
-            this.getMaster(this.cmb_部門, "SELECT 部門番号 AS 番号, 部門名 AS 名称 FROM M_部門情報 WHERE IFNULL(部門名, '') != '' ORDER BY CAST(部門番号 AS INTEGER)");
+            mc.getBumon(this.cmb_部門);
             this.getMaster(this.cmb_役職, "SELECT 役職番号 AS 番号, 役職名 AS 名称 FROM M_役職情報 WHERE IFNULL(役職名, '') != '' ORDER BY CAST(役職番号 AS INTEGER)");
             this.getMaster(this.cmb_銀行, "SELECT 銀行番号 AS 番号, 銀行名 || IFNULL('　' || 支店名, '') AS 名称 FROM M_銀行情報 WHERE IFNULL(銀行名, '') != '' ORDER BY CAST(銀行番号 AS INTEGER)");
         }

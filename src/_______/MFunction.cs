@@ -263,7 +263,6 @@ namespace PayCalcDX.標準モジュール
                     return gengo[i];
             }
         }
-    
 
         /// <summary>
         /// 数値の SQL リテラル（引用符なしで連結する）。空白・null は NULL、数値はそのままの文字列

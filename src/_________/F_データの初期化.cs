@@ -127,7 +127,7 @@ namespace PayCalcDX.諸設定バックアップ
                 // 参照する側から消す
                 if (this.chk_年末調整計算データ.Checked)
                 {
-                    // T_定額減税 もこの種類のデータだが、まだ DB にないため消去しない
+                    // T_定額減税 は書く画面がなく帳票が読むだけの表なので消去しない
                     db.executeNoneQuery("DELETE FROM T_年末調整 ");
                 }
                 if (this.chk_賞与計算データ.Checked)
