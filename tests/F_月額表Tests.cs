@@ -47,6 +47,27 @@ namespace PayCalcDX.Tests
         }
 
         [Fact]
+        public void タブを見ただけでは変更ありにならず行を消すと変更ありになる()
+        {
+            using (var db = new TestDb())
+            using (var form = new F_月額表())
+            {
+                form.Show();
+                // Mono はグリッドを初めて表示するとき、末尾の追加用の空行を作り直して RowsRemoved を出す
+                TabControl tab = TestDb.Get<TabControl>(form, "tabControl1");
+                for (int i = 0; i < tab.TabCount; i++)
+                {
+                    tab.SelectedIndex = i;
+                    Application.DoEvents();
+                }
+                Assert.False(TestDb.Get<bool>(form, "henkouFlg"));
+
+                TestDb.Get<DataGridView>(form, "dgv_賞与甲").Rows.RemoveAt(1);
+                Assert.True(TestDb.Get<bool>(form, "henkouFlg"));
+            }
+        }
+
+        [Fact]
         public void 乙税の階差が0では保存しない()
         {
             using (var db = new TestDb())

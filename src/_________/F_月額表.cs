@@ -252,8 +252,13 @@ namespace PayCalcDX.諸設定バックアップ
         }
 
         // 行の削除（Mono は Delete キーで行を消しても UserDeletedRow を出さないため、RowsRemoved で見る）
+        // 末尾の追加用の空行の削除（Mono はグリッドを初めて表示するときに作り直す）は変更ではない
         private void dgv_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
         {
+            if (e.RowIndex >= ((DataGridView)sender).Rows.Count)
+            {
+                return;
+            }
             this.henkouFlg = true;
         }
 
