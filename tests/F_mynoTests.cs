@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -21,10 +22,7 @@ namespace PayCalcDX.Tests
                 AccountInfo.Id = "admin";
                 AccountInfo.Name = "管理者";
                 AccountInfo.Password = "pass";
-                // フォームは Dispose しない（Mono の DataGridView は Dispose で選択を外して SelectionChanged を起こし、
-                // この画面のハンドラーは選択行なしを想定しない。プログラムも ShowDialog の後に Dispose しない）
-                var form = new F_従業員マイナンバー登録();
-                try
+                using (var form = new F_従業員マイナンバー登録())
                 {
                     form.Show();
                     TextBox txt = TestDb.Get<TextBox>(form, "txt_本人");
@@ -48,10 +46,56 @@ namespace PayCalcDX.Tests
                     // 表示したときの参照ログも残る
                     Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM T_操作ログ WHERE 取扱 = '参照'"));
                 }
-                finally
+            }
+        }
+
+        [Fact]
+        public void メニューから開いて一覧で二人目を選ぶとその人の個人番号が表示される()
+        {
+            using (var db = new TestDb())
+            {
+                db.Execute("INSERT INTO T_従業員情報 (No, 氏名, フリガナ, 就退区分, 並び順) VALUES ('1', '山田 太郎', 'ﾔﾏﾀﾞ ﾀﾛｳ', '1', 1), ('2', '鈴木 花子', 'ｽｽﾞｷ ﾊﾅｺ', '1', 2)");
+                db.Execute("INSERT INTO T_マイナンバー情報 (Number, 本人) VALUES (2, '123456789018')");
+                AccountInfo.Id = "admin";
+                AccountInfo.Name = "管理者";
+                string shown = null;
+                Exception error = null;
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
                 {
-                    form.Hide();
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f is F_従業員マイナンバー登録)
+                        {
+                            timer.Stop();
+                            try
+                            {
+                                // 一覧の二人目をマウスでクリックする
+                                DataGridView dgv = TestDb.Get<DataGridView>(f, "dgv_選択");
+                                Rectangle cell = dgv.GetCellDisplayRectangle(1, 1, true);
+                                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                                TestDb.Call(dgv, "OnMouseDown", click);
+                                TestDb.Call(dgv, "OnMouseUp", click);
+                                shown = TestDb.Get<TextBox>(f, "txt_本人").Text;
+                            }
+                            catch (Exception ex)
+                            {
+                                error = ex;
+                            }
+                            TestDb.Get<Button>(f, "B_CANCEL").PerformClick();
+                            return;
+                        }
+                    }
+                };
+                using (var menu = new F_myno())
+                {
+                    menu.Show();
+                    timer.Start();
+                    TestDb.Get<Button>(menu, "B_従業員マイナンバー登録").PerformClick();
                 }
+                timer.Dispose();
+                Assert.Null(error);
+                Assert.Equal("123456789018", shown);
             }
         }
     }

@@ -99,8 +99,9 @@ namespace PayCalcDX.導入設定
         private void dgv_選択_SelectionChanged(object sender, EventArgs e)
         {
             // Binding the DataSource in getEmployeeLst raises SelectionChanged before the form is
-            // ready; loadFlg stays false until Load finishes, so those calls are ignored.
-            if (loadFlg == false)
+            // ready; loadFlg stays false until Load finishes, so those calls are ignored. A move
+            // to another row may raise it once with no row selected; that call is ignored too.
+            if (loadFlg == false || dgv_選択.SelectedRows.Count == 0)
             {
                 return;
             }
