@@ -54,8 +54,9 @@ namespace PayCalcDX.年末調整
                 this.cmbCity.DataSource = cityList;
 
                 //住宅借入金等特別控除の適用区分
-                setCodeCombo(dbAccess, this.Cmb_tekiyou, MConst.NENTK1_CD);
-                setCodeCombo(dbAccess, this.Cmb_tekiyou2, MConst.NENTK2_CD);
+                MControl mc = new MControl();
+                mc.getConstdt(this.Cmb_tekiyou, MConst.NENTK1_CD);
+                mc.getConstdt(this.Cmb_tekiyou2, MConst.NENTK2_CD);
 
                 //収入の種類（1 空欄、2 給与、3 年金、4 所得）
                 setSyunyuCombo(this.cmb_年間);
@@ -110,24 +111,6 @@ namespace PayCalcDX.年末調整
             {
                 dbAccess.close();
             }
-        }
-
-        /// <summary>
-        /// M_コードの項目区分のコードと値をコードの数値順にコンボボックスへ設定する
-        /// </summary>
-        private void setCodeCombo(DbAccess dbAccess, ComboBox cmb, string kubun)
-        {
-            DataTable dt = dbAccess.executeQueryAdapter("SELECT コード, 値 FROM M_コード WHERE 項目区分 = @p0 ORDER BY CAST(コード AS INTEGER)", kubun);
-            List<CmbObject> items = new List<CmbObject>();
-            foreach (DataRow dr in dt.Rows)
-            {
-                CmbObject item = new CmbObject();
-                item.CmbObj(dr["コード"].ToString(), dr["値"].ToString());
-                items.Add(item);
-            }
-            cmb.DisplayMember = "Value";
-            cmb.ValueMember = "Key";
-            cmb.DataSource = items;
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace PayCalcDX.標準モジュール
     class MControl
     {
         /// <summary>
-        /// M_コードの項目区分のコードと値をコンボボックスに設定（SelectedValue がコード）
+        /// M_コードの項目区分のコードと値をコードの数値順にコンボボックスに設定（SelectedValue がコード）
         /// </summary>
         public void getConstdt(ComboBox cmb, string kubun)
         {
@@ -18,7 +18,7 @@ namespace PayCalcDX.標準モジュール
             try
             {
                 db.open();
-                DataTable dt = db.executeQueryAdapter("SELECT コード, 値 FROM M_コード WHERE 項目区分 = @p0 ORDER BY コード", kubun);
+                DataTable dt = db.executeQueryAdapter("SELECT コード, 値 FROM M_コード WHERE 項目区分 = @p0 ORDER BY CAST(コード AS INTEGER)", kubun);
                 List<CmbObject> items = new List<CmbObject>();
                 foreach (DataRow dr in dt.Rows)
                 {
