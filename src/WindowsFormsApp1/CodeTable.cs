@@ -36,9 +36,11 @@ namespace WindowsFormsApp1
                 SQLiteDataReader reader = dba.executeQueryReader(sql);
                 while (reader.Read())
                 {
-                    // The key is 項目名 + "&&" + コード and leaves out 項目区分. A repeated name/code pair
-                    // makes Add throw, which ends the load early in the catch below.
-                    dic.Add(reader["項目名"].ToString() + "&&" + reader["コード"].ToString(), reader["値"].ToString());
+                    // The key is 項目名 + "&&" + コード and leaves out 項目区分. For a repeated name/code pair
+                    // the first row read is kept and later ones are skipped.
+                    string key = reader["項目名"].ToString() + "&&" + reader["コード"].ToString();
+                    if (!dic.ContainsKey(key))
+                        dic.Add(key, reader["値"].ToString());
                 }
             }
             catch (Exception ex)
