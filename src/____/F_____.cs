@@ -460,7 +460,7 @@ namespace PayCalcDX.給与賞与
 
                 // Method "2" disables the year-end collection and refund fields except on pay run
                 // 12. Method "3" always disables them. Any other value leaves them enabled.
-                this.nentyouCode = dt_kyu.Rows[0]["年末調整方法"].ToString();
+                this.nentyouCode = dt_kyu.Rows.Count > 0 ? dt_kyu.Rows[0]["年末調整方法"].ToString() : "";
                 if ("2".Equals(nentyouCode))
                 {
                     if (!"12".Equals(this.shikyukai.ToString()))
