@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using AdvanceSoftware.VBReport;
 using PayCalcDX.年末調整;
@@ -84,6 +85,30 @@ namespace PayCalcDX.Tests
                     Assert.Equal("テスト商事", page.GetValue("**支払者_氏名又は名称_名称_1"));
                 }
                 Assert.Equal(1L, db.Scalar("SELECT COUNT(*) FROM T_操作ログ WHERE 処理 = '不動産の使用料等の支払調書' AND 詳細 = '印刷枚数：1枚'"));
+            }
+        }
+
+        [Fact]
+        public void 個人の支払調書を表示してから新規登録モードで個人を登録しても前の個人番号は引き継がない()
+        {
+            using (var db = new TestDb())
+            {
+                準備(db);
+                db.Execute("INSERT INTO T_不動産情報 (不要, 名称, 支払受者区分, 支払受者番号, あっせん者区分) VALUES ('0', '大家一郎', '2', '123456789018', '1')");
+
+                // 開くと最終行（大家一郎）の修正モード。新規登録モードに切り替えて別の個人を登録する
+                using (var form = new F_年調_不動産())
+                {
+                    form.Show();
+                    form.GetType().GetField("editMode", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, true);
+                    TestDb.Call(form, "dataTableView");
+                    TestDb.Get<TextBox>(form, "txt_Name").Text = "地主次郎";
+                    TestDb.Get<RadioButton>(form, "sel_myno2").Checked = true;
+                    TestDb.Get<Button>(form, "cmd_Touroku1").PerformClick();
+                }
+
+                Assert.Contains("登録しました", db.Messages);
+                Assert.Equal("", db.Scalar("SELECT 支払受者番号 FROM T_不動産情報 WHERE 名称 = '地主次郎' AND 支払受者区分 = '2'"));
             }
         }
 

@@ -538,8 +538,10 @@ namespace PayCalcDX.年末調整
                 // No of a loaded record.
                 panel_1.Visible = false;
 
-                // Both personal-number fields keep their last values here; only the dialogs or
-                // loading a record change them.
+                // Both personal-number fields are emptied here so that a number from the record
+                // shown before does not carry over into a new one.
+                shrMyNo = "";
+                asnMyNo = "";
                 txt_Code.Text = "";
                 chk_Chousho.Checked = false;
                 txt_Name.Text = "";                         //名称
