@@ -60,8 +60,8 @@ namespace PayCalcDX.Tests
                     Assert.Equal("仲介次郎", page.GetValue("**支払を受ける者_氏名又は名称"));
                     Assert.Equal("譲受け", page.GetValue("**区分_1区分"));
                     Assert.Equal("令和8年3月31日", page.GetValue("**支払確定年月日_1支払確定年月日"));
-                    Assert.Equal(660000, page.GetValue("**支払金額_1支払金額"));
-                    Assert.Equal(20000000, page.GetValue("**あっせんに係る不動産等_取引金額_1取引金額"));
+                    Assert.Equal(660000L, page.GetValue("**支払金額_1支払金額"));
+                    Assert.Equal(20000000L, page.GetValue("**あっせんに係る不動産等_取引金額_1取引金額"));
                     // 12 桁の個人番号は 2 マス目から左の欄だけ
                     Assert.Equal('1', page.GetValue("**支払を受ける者_個人番号又は法人番号_2番号左"));
                     Assert.Equal('8', page.GetValue("**支払を受ける者_個人番号又は法人番号_13番号左"));

@@ -26,6 +26,9 @@ namespace PayCalcDX.Tests
                     TestDb.Get<ComboBox>(form, "ComboBox1").Text = "建物";
                     TestDb.Get<TextBox>(form, "txtAdress1").Text = "横浜市中区3-3";
                     TestDb.Get<TextBox>(form, "txtKingaku1").Text = "30000000";
+                    // int に収まらない金額（30 億円）も登録して印刷できる
+                    TestDb.Get<ComboBox>(form, "ComboBox2").Text = "土地";
+                    TestDb.Get<TextBox>(form, "txtKingaku2").Text = "3000000000";
                     TestDb.Get<RadioButton>(form, "sel_myno2").Checked = true;
 
                     // 個人番号の入力画面で番号を入れて OK
@@ -57,6 +60,8 @@ namespace PayCalcDX.Tests
                     Assert.Equal("売主花子", page.GetValue("**支払を受ける者_氏名又は名称_1"));
                     Assert.Equal("建物", page.GetValue("**物件の種類_1物件の種類_1"));
                     Assert.Equal(30000000L, Convert.ToInt64(page.GetValue("**支払金額_1支払金額_1")));
+                    Assert.Equal("土地", page.GetValue("**物件の種類_2物件の種類_1"));
+                    Assert.Equal(3000000000L, Convert.ToInt64(page.GetValue("**支払金額_2支払金額_1")));
                     // 12 桁の個人番号は 13 マスの右詰め
                     Assert.Equal("1", page.GetValue("**支払を受ける者_個人番号又は法人番号_1番号_1", 1, 0));
                     Assert.Equal("8", page.GetValue("**支払を受ける者_個人番号又は法人番号_1番号_1", 12, 0));

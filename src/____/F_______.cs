@@ -838,7 +838,7 @@ namespace PayCalcDX.年末調整
             }
             else
             {
-                fudousanDt.Rows[row][clumn] = int.Parse(text);
+                fudousanDt.Rows[row][clumn] = long.Parse(text);
             }
         }
 

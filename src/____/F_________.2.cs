@@ -527,8 +527,8 @@ namespace PayCalcDX.年末調整
             }
             else
             {
-                // Text that int.Parse rejects, or that exceeds the int range, throws here.
-                fudousanYuzuriukeDt.Rows[currentRow][clumn] = int.Parse(text);
+                // Text that long.Parse rejects, or that exceeds the long range, throws here.
+                fudousanYuzuriukeDt.Rows[currentRow][clumn] = long.Parse(text);
             }
         }
 

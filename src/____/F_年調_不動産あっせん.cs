@@ -443,7 +443,7 @@ namespace PayCalcDX.年末調整
             }
             else
             {
-                row[clumn] = int.Parse(text);
+                row[clumn] = long.Parse(text);
             }
         }
 

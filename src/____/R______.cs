@@ -137,12 +137,11 @@ namespace PayCalcDX.帳票印刷
                         for (int i = 1; i <= 3; i++)
                         {
                             //値が0の場合空白にする
-                            wareki = mFunction.intBlankZeroToNull(
-                                Convert.ToString(rdr["支払金額" + i.ToString()]));
                             // A blank or zero amount clears both the kind and the amount for this
                             // property row. The location, detail, quantity and date columns are
                             // still written from the record either way.
-                            if (wareki != null)
+                            if (mFunction.longBlankZeroToNull(
+                                Convert.ToString(rdr["支払金額" + i.ToString()])) != null)
                             {
                                 //不動産概要記述欄の物件の種類
                                 cellReport.Cell("**物件の種類_" + i.ToString() + "物件の種類_1").Value =
@@ -211,7 +210,7 @@ namespace PayCalcDX.帳票印刷
 
                         //あっせん手数料
                         cellReport.Cell("**（摘要）_あっせんをした者_あっせん手数料_1").Value =
-                           mFunction.intBlankZeroToNull(
+                           mFunction.longBlankZeroToNull(
                                Convert.ToString(rdr["あっせん手数料"]));
 
 

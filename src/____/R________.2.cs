@@ -204,10 +204,10 @@ namespace PayCalcDX.帳票印刷
                     cellReport.Cell("**支払確定年月日_2支払確定年月日").Value = getDate2;
 
                     //支払金額_1支払金額
-                    cellReport.Cell("**支払金額_1支払金額").Value = MFunction.intBlankZeroToNull(Convert.ToString(dr3["支払金額1"]));
+                    cellReport.Cell("**支払金額_1支払金額").Value = MFunction.longBlankZeroToNull(Convert.ToString(dr3["支払金額1"]));
 
                     //支払金額_2支払金額
-                    cellReport.Cell("**支払金額_2支払金額").Value = MFunction.intBlankZeroToNull(Convert.ToString(dr3["支払金額2"]));
+                    cellReport.Cell("**支払金額_2支払金額").Value = MFunction.longBlankZeroToNull(Convert.ToString(dr3["支払金額2"]));
 
                     //あっせんに係る不動産等_物件の種類_1物件の種類
                     cellReport.Cell("**あっせんに係る不動産等_物件の種類_1物件の種類").Value = dr3["物件の種類区分1"];
@@ -228,10 +228,10 @@ namespace PayCalcDX.帳票印刷
                     cellReport.Cell("**あっせんに係る不動産等_数量_2数量").Value = dr3["数量2"];
 
                     //あっせんに係る不動産等_取引金額_1取引金額
-                    cellReport.Cell("**あっせんに係る不動産等_取引金額_1取引金額").Value = MFunction.intBlankZeroToNull(Convert.ToString(dr3["取得金額1"]));
+                    cellReport.Cell("**あっせんに係る不動産等_取引金額_1取引金額").Value = MFunction.longBlankZeroToNull(Convert.ToString(dr3["取得金額1"]));
 
                     //あっせんに係る不動産等_取引金額_2取引金額
-                    cellReport.Cell("**あっせんに係る不動産等_取引金額_2取引金額").Value = MFunction.intBlankZeroToNull(Convert.ToString(dr3["取得金額2"]));
+                    cellReport.Cell("**あっせんに係る不動産等_取引金額_2取引金額").Value = MFunction.longBlankZeroToNull(Convert.ToString(dr3["取得金額2"]));
 
                     //（摘要）_摘要1
                     cellReport.Cell("**（摘要）_摘要1").Value = dr3["摘要1"];

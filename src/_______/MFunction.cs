@@ -217,6 +217,23 @@ namespace PayCalcDX.標準モジュール
         }
 
         /// <summary>
+        /// 空白・null・0 は null、それ以外は整数値（int に収まらない不動産の金額用）
+        /// </summary>
+        public long? longBlankZeroToNull(string value)
+        {
+            if (string.IsNullOrWhiteSpace(value))
+            {
+                return null;
+            }
+            long result = (long)decimal.Parse(value.Trim());
+            if (result == 0)
+            {
+                return null;
+            }
+            return result;
+        }
+
+        /// <summary>
         /// 値が入力されているか（名前と逆に、入力済みなら true）。null・DBNull・空白は未入力。
         /// mode 1 は "0" も未入力とみなす（金額・番号・年など、0 を印字しない値）
         /// </summary>
