@@ -305,7 +305,7 @@ namespace PayCalcDX.年末調整
 
 
                 //プレビュー対象データのチェック
-                if (doc.ViewData.Count == 0 || doc.ViewData == null)
+                if (doc.ViewData == null || doc.ViewData.Count == 0)
                 {
                     MessageBox.Show("プレビューできません。\r選択された帳票の情報がありません。",
                         "メッセージ",

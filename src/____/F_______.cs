@@ -870,7 +870,7 @@ namespace PayCalcDX.年末調整
                 accessLog.put("不動産の使用料等の支払調書", "印刷", "印刷枚数：" + doc.ViewData.Count.ToString() + "枚");
             }
 
-            if (doc.ViewData.Count == 0 || doc.ViewData == null) //帳票の存在チェック
+            if (doc.ViewData == null || doc.ViewData.Count == 0) //帳票の存在チェック
             {
                 MessageBox.Show("プレビューできません。\r選択された帳票の情報がありません。", "メッセージ", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

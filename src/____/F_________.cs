@@ -334,7 +334,7 @@ namespace PayCalcDX.給与賞与
                 document = RPT1.createReport(sikyuCheck, strBumon);
             }
 
-            if (document.ViewData.Count == 0 || document.ViewData == null)
+            if (document.ViewData == null || document.ViewData.Count == 0)
             {
                 MessageBox.Show("印刷データがありません。", "メッセージ", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
