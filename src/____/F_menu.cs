@@ -715,8 +715,9 @@ public partial class F_menu : Form
                 System.IO.File.Delete(MConst.DATABASE_DECRYPT_PATH + "PayCalcDXWork2026\\PayCalc.db");
             }
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+            new MFunction().systemError(ex);
         }
     }
 }
