@@ -161,8 +161,8 @@ namespace PayCalcDX.帳票印刷
                 }
                 //テンプレートエンジンの終わり
                 cellReport.Report.End();
-                // sdr1 is closed only on the normal path; sdr is closed in finally without a null
-                // check, so it must be opened before anything in the try can throw.
+                // sdr1 is closed only on the normal path; sdr and sdr2 are closed in finally when
+                // they were opened.
                 sdr1.Close();
             }
             catch (Exception er)
@@ -173,7 +173,7 @@ namespace PayCalcDX.帳票印刷
             }
             finally
             {
-                sdr.Close();
+                if (sdr != null) { sdr.Close(); }
                 if (sdr2 != null) { sdr2.Close(); }
                 dbAccess.close();
 
