@@ -57,7 +57,7 @@ namespace PayCalcDX.帳票印刷
                 this.lpCnt = 0;
                 // "給明細PDF出力用" is the template sheet used for PDF output. "給明細" is used for
                 // printing.
-                updateReport(prvYm, employeeNo, "給明細PDF出力用", lpCnt);
+                updateReport(prvYm, new String[] { employeeNo[lpCnt] }, "給明細PDF出力用", 0);
                 cellReport.Report.End();
 
                 // No page means updateReport wrote nothing for this employee, for example when
@@ -269,9 +269,9 @@ namespace PayCalcDX.帳票印刷
                 stringBuilder2.AppendLine("  M_コード as T2");
                 stringBuilder2.AppendLine("on");
                 stringBuilder2.AppendLine("  T1.締月 = T2.コード");
-                stringBuilder2.AppendLine("where");
-                // Filtering on T2 means a row is returned only when 締月 matches a code of kind
-                // '023'. Otherwise reader2 has no row.
+                stringBuilder2.AppendLine("and");
+                // The code kind '023' is part of the join condition, so the T1 row is returned
+                // even when 締月 matches no code of that kind. 締月 is then an empty string.
                 stringBuilder2.AppendLine("  T2.項目区分 = '023'");
                 stringBuilder2.AppendLine(";");
 
@@ -613,10 +613,10 @@ namespace PayCalcDX.帳票印刷
                         
                         cellReport.Cell("**備考" + cellSta).Value = reader5["備考"];
                         // An upper slip normally leaves the page open for the next slip. The page
-                        // is closed here only when selectNo equals the array length.
+                        // is closed here only when selectNo is the last index of the array.
                         if (lpCnt % 2 == 0)
                         {
-                            if (selectNo == employeeNo.Length)
+                            if (selectNo == employeeNo.Length - 1)
                                 cellReport.Page.End();
                         }
                         else
@@ -633,9 +633,9 @@ namespace PayCalcDX.帳票印刷
                 }
                 else
                 {                    
-                    // No slip is added for this employee, so the page stays open unless the same
-                    // length condition as above is met.
-                    if (selectNo == employeeNo.Length)
+                    // No slip is added for this employee, so an open page stays open unless this
+                    // is the last employee of the array.
+                    if (selectNo == employeeNo.Length - 1 && lpCnt % 2 == 1)
                         cellReport.Page.End();
 
                     reader5.Close();
