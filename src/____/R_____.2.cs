@@ -628,7 +628,10 @@ namespace PayCalcDX.帳票印刷
                     while (sdrStaff.Read())
                     {
                         //ページスタート時の処理
-                        pageStart(sdrSettei, sdrKaisya, sdrSikyubi);
+                        if (trangCount == 0)
+                        {
+                            pageStart(sdrSettei, sdrKaisya, sdrSikyubi);
+                        }
 
                         //氏名、社員NOは共通出力
                         cellReport.Cell("**氏名", trangCount, 0).Value = sdrStaff["氏名"];
