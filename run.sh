@@ -8,7 +8,7 @@ cd "$(dirname "$0")"
 if [ ! -f DB/PayCalc2026.db ]; then
     plain=$(mktemp)
     python3 -c "import sqlite3,sys; c=sqlite3.connect(sys.argv[1]); c.executescript(open(sys.argv[2],encoding='utf-8').read()); c.commit()" "$plain" DB/schema.sql
-    key=$(grep -oP 'ENCRYPT_DECRYPT_KEY = @"\K[^"]*' src/_______/MConst.cs)
+    key=$(grep -oP 'ENCRYPT_DECRYPT_KEY = @"\K[^"]*' src/標準モジュール/MConst.cs)
     keyhex=$(python3 -c "import sys; print(sys.argv[1].encode()[:16].ljust(16,b'\0').hex())" "$key")
     iv=$(openssl rand -hex 16)
     { python3 -c "import sys; sys.stdout.buffer.write(bytes.fromhex(sys.argv[1]))" "$iv"; openssl enc -aes-128-cbc -K "$keyhex" -iv "$iv" -in "$plain"; } > DB/PayCalc2026.db
