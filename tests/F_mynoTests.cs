@@ -9,7 +9,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// マイナンバー管理（JOBS 12）：従業員マイナンバー登録
+    /// マイナンバー管理：従業員マイナンバー登録
     /// </summary>
     public class F_mynoTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_その他帳票印刷（job 19）：銀行振込一覧表・現金支給金種表・封筒。
+    /// F_その他帳票印刷：銀行振込一覧表・現金支給金種表・封筒。
     /// </summary>
     public class F_その他帳票印刷Tests
     {

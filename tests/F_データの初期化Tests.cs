@@ -6,7 +6,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_データの初期化（JOBS 31）：データの消去、セキュリティアカウントの設定、体験版での取込
+    /// F_データの初期化：データの消去、セキュリティアカウントの設定、体験版での取込
     /// </summary>
     public class F_データの初期化Tests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_バックアップ設定（JOBS 32）：今すぐバックアップ
+    /// F_バックアップ設定：今すぐバックアップ
     /// </summary>
     public class F_バックアップ設定Tests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// 会社情報入力（JOBS 8）
+    /// 会社情報入力
     /// </summary>
     public class F_会社情報入力Tests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_年調_不動産（job 23）：不動産の使用料等の支払調書を登録し、整理番号の支払調書を印刷する。
+    /// F_年調_不動産：不動産の使用料等の支払調書を登録し、整理番号の支払調書を印刷する。
     /// </summary>
     public class F_年調_不動産Tests
     {

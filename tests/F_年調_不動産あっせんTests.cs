@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_年調_不動産あっせん（job 25）：個人のあっせん者を番号の入力から登録し、支払調書を印刷する。
+    /// F_年調_不動産あっせん：個人のあっせん者を番号の入力から登録し、支払調書を印刷する。
     /// </summary>
     public class F_年調_不動産あっせんTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_年調_不動産譲受（job 24）：個人の売主を個人番号の入力から登録し、支払調書を印刷する。
+    /// F_年調_不動産譲受：個人の売主を個人番号の入力から登録し、支払調書を印刷する。
     /// </summary>
     public class F_年調_不動産譲受Tests
     {

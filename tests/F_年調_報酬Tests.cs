@@ -8,7 +8,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_年調_報酬（job 22）：報酬、料金、契約金及び賞金の支払調書を登録し、印刷する。
+    /// F_年調_報酬：報酬、料金、契約金及び賞金の支払調書を登録し、印刷する。
     /// </summary>
     public class F_年調_報酬Tests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// 年末調整計算（JOBS 20）
+    /// 年末調整計算
     /// </summary>
     public class F_年調_従業員情報Tests
     {

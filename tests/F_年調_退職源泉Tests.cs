@@ -8,7 +8,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_年調_退職源泉（job 21）：退職者を選んで退職所得の源泉徴収票を登録し、印刷する。
+    /// F_年調_退職源泉：退職者を選んで退職所得の源泉徴収票を登録し、印刷する。
     /// </summary>
     public class F_年調_退職源泉Tests
     {

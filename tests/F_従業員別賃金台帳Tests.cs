@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_従業員別賃金台帳（job 18）：選んだ従業員毎に 1 年分の給与台帳（R_給台帳従）・賞与台帳（R_賞台帳従）をプレビューする。
+    /// F_従業員別賃金台帳：選んだ従業員毎に 1 年分の給与台帳（R_給台帳従）・賞与台帳（R_賞台帳従）をプレビューする。
     /// </summary>
     public class F_従業員別賃金台帳Tests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// 従業員台帳印刷（JOBS 13）：選んだ従業員の従業員台帳をプレビューする。
+    /// 従業員台帳印刷：選んだ従業員の従業員台帳をプレビューする。
     /// </summary>
     public class F_従業員台帳印刷Tests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// 従業員情報入力（JOBS 11）
+    /// 従業員情報入力
     /// </summary>
     public class F_従業員情報入力Tests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_支払明細書（job 16）：選んだ支払月・従業員の給与明細書をプレビューする。
+    /// F_支払明細書：選んだ支払月・従業員の給与明細書をプレビューする。
     /// </summary>
     public class F_支払明細書Tests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_支払月分賃金台帳（job 17）：選んだ支払月の給与台帳（R_給台帳月）・賞与台帳（R_賞台帳月）をプレビューする。
+    /// F_支払月分賃金台帳：選んだ支払月の給与台帳（R_給台帳月）・賞与台帳（R_賞台帳月）をプレビューする。
     /// </summary>
     public class F_支払月分賃金台帳Tests
     {

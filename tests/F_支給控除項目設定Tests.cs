@@ -6,7 +6,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// 支給控除項目設定（JOBS 10）
+    /// 支給控除項目設定
     /// </summary>
     public class F_支給控除項目設定Tests
     {

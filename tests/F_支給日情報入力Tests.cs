@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// 支給日情報入力（JOBS 9）
+    /// 支給日情報入力
     /// </summary>
     public class F_支給日情報入力Tests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_料率（JOBS 29）：料率と保険料額表の保存・再表示、料率からの保険料額の計算
+    /// F_料率：料率と保険料額表の保存・再表示、料率からの保険料額の計算
     /// </summary>
     public class F_料率Tests
     {

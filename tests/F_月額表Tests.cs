@@ -6,7 +6,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_月額表（JOBS 30）：税額表の保存・再表示、乙税の階差のチェック
+    /// F_月額表：税額表の保存・再表示、乙税の階差のチェック
     /// </summary>
     public class F_月額表Tests
     {

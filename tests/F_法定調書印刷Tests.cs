@@ -8,7 +8,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_法定調書印刷（job 28）：給与支払報告書（総括表）R_総括表 と法定調書合計表 R_合計表 をプレビューする。
+    /// F_法定調書印刷：給与支払報告書（総括表）R_総括表 と法定調書合計表 R_合計表 をプレビューする。
     /// </summary>
     public class F_法定調書印刷Tests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_源泉徴収票印刷（job 26）：従業員を選び、源泉徴収票（R_源泉徴収票）・源泉徴収簿（R_徴収簿）をプレビューする。
+    /// F_源泉徴収票印刷：従業員を選び、源泉徴収票（R_源泉徴収票）・源泉徴収簿（R_徴収簿）をプレビューする。
     /// </summary>
     public class F_源泉徴収票印刷Tests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_給与処理（job 14）：給与の入力・社会保険料と税額の計算・登録。
+    /// F_給与処理：給与の入力・社会保険料と税額の計算・登録。
     /// </summary>
     public class F_給与処理Tests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_賞与処理（job 15）：賞与の入力・社会保険料と税額の計算・登録。
+    /// F_賞与処理：賞与の入力・社会保険料と税額の計算・登録。
     /// </summary>
     public class F_賞与処理Tests
     {

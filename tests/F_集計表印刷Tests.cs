@@ -7,7 +7,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// F_集計表印刷（job 27）：年末調整 集計表（納付書用）を R_集計表 でプレビューする。
+    /// F_集計表印刷：年末調整 集計表（納付書用）を R_集計表 でプレビューする。
     /// </summary>
     public class F_集計表印刷Tests
     {

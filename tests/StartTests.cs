@@ -9,7 +9,7 @@ using Xunit;
 namespace PayCalcDX.Tests
 {
     /// <summary>
-    /// 起動・メニュー（JOBS 1–6）
+    /// 起動・メニュー
     /// </summary>
     public class StartTests
     {
