@@ -721,22 +721,22 @@ namespace PayCalcDX.年末調整
                 // from the box, and "2" stores the personal number held in memory.
                 if (sel_myno1.Checked == true)
                 {
-                    fudousanDt.Rows[row]["支払受者区分"] = "1".ToString();                    //支払受者法人
+                    fudousanDt.Rows[row]["支払受者区分"] = "1";                    //支払受者法人
                     fudousanDt.Rows[row]["支払受者番号"] = txt_法人番号.Text;        
                 }
                 else
                 {
-                    fudousanDt.Rows[row]["支払受者区分"] = "2".ToString();                   //支払受者個人
+                    fudousanDt.Rows[row]["支払受者区分"] = "2";                   //支払受者個人
                     fudousanDt.Rows[row]["支払受者番号"] = shrMyNo;
                 }
                 if (sel_mynoA1.Checked == true)
                 {
-                    fudousanDt.Rows[row]["あっせん者区分"] = "1".ToString();                 //あっせん者法人
+                    fudousanDt.Rows[row]["あっせん者区分"] = "1";                 //あっせん者法人
                     fudousanDt.Rows[row]["あっせん者番号"] = txt_法人番号A.Text;     
                 }
                 else
                 {
-                    fudousanDt.Rows[row]["あっせん者区分"] = "2".ToString();                 //あっせん者個人
+                    fudousanDt.Rows[row]["あっせん者区分"] = "2";                 //あっせん者個人
                     fudousanDt.Rows[row]["あっせん者番号"] = asnMyNo;
                 }
             }

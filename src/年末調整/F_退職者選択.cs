@@ -83,7 +83,7 @@ namespace PayCalcDX.年末調整
                            sql += " WHERE 就退区分 = '3' OR 就退区分 = '4'";
                            sql += " ORDER BY 並び順;";
 
-                 dt = dbAccess.executeQueryAdapter(sql.ToString());
+                 dt = dbAccess.executeQueryAdapter(sql);
 
                 dgv_選択.DataSource = dt;
 
