@@ -60,7 +60,7 @@ namespace PayCalcDX.年末調整
         
         static class Constants
         {
-            public const string SYUTAI_CHUTO = "2";     // 就退区分（中途退職）
+            public const string SYUTAI_CHUTO = "2";     // 就退区分（本年に中途就職、M_コード 014）
             public const string YAKUSHOKU_TYO = "0";    // 役職コード（本人）
         }
 
