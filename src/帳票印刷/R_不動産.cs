@@ -113,7 +113,7 @@ namespace PayCalcDX.帳票印刷
                     // Page.Start must be matched by the Page.End at the bottom of the loop.
                     cellReport.Page.Start("不動産", "1");
                     //年数
-                    if (ff.notEntered(dr2["支給年"], 1)) { 
+                    if (ff.isEntered(dr2["支給年"], 1)) { 
                         // Only the year is stored, so January 1 is appended to make it parseable.
                         // For example, 2024 becomes "2024/01/01". The Japanese-calendar year from
                         // adToJapCal(1, ...) is then written to the cell as an int.
@@ -126,13 +126,13 @@ namespace PayCalcDX.帳票印刷
                     cellReport.Cell("**支払者_氏名又は名称_名称_1").Value = dr1["会社名"];
                     cellReport.Cell("**支払者_氏名又は名称_電話_1").Value = dr1["ＴＥＬ"];
 
-                    if (ff.notEntered(dr1["番号区分"], 0))
+                    if (ff.isEntered(dr1["番号区分"], 0))
                         {
                         // A division of "1" means an individual number of 13 characters. Any other
                         // entered value is treated as a corporate number of 12 characters.
                         if (dr1["番号区分"].ToString() == "1")//個人番号
                         {
-                            if (ff.notEntered(dr1["事業所マイナンバー"],1))
+                            if (ff.isEntered(dr1["事業所マイナンバー"],1))
                             {
                                 string kojinNo = dr1["事業所マイナンバー"].ToString();
                                 // A number of any other length is skipped entirely, leaving all
@@ -173,7 +173,7 @@ namespace PayCalcDX.帳票印刷
                         }
                         else//法人番号
                         {
-                            if (ff.notEntered(dr1["事業所マイナンバー"], 1))
+                            if (ff.isEntered(dr1["事業所マイナンバー"], 1))
                             {
                                 string koujinNo = dr1["事業所マイナンバー"].ToString();
                                 // A corporate number has one digit fewer than the boxes, so it
@@ -200,14 +200,14 @@ namespace PayCalcDX.帳票印刷
                     cellReport.Cell("**支払を受ける者_住所(居所)又は所在地_1").Value = dr["所在地"];
                     cellReport.Cell("**支払を受ける者_氏名又は名称_1").Value = dr["名称"];
        
-                    if (ff.notEntered(dr["支払受者区分"], 0))
+                    if (ff.isEntered(dr["支払受者区分"], 0))
                     {
                         // The payee number follows the same rules as the payer number: "1" means
                         // 13 characters written to both copies, anything else means 12 characters
                         // starting at box 2.
                         if(dr["支払受者区分"].ToString() == "1")//個人番号
                         {
-                            if (ff.notEntered(dr["支払受者番号"],1))
+                            if (ff.isEntered(dr["支払受者番号"],1))
                             {
                                 string kojinNo = dr["支払受者番号"].ToString();
                                 if (kojinNo.Length == 13)
@@ -244,7 +244,7 @@ namespace PayCalcDX.帳票印刷
                         }
                         else//法人番号
                         {
-                            if (ff.notEntered(dr["支払受者番号"], 1))
+                            if (ff.isEntered(dr["支払受者番号"], 1))
                             {
                                 string koujinNo = dr["支払受者番号"].ToString();
                                 if (koujinNo.Length == 12)
@@ -269,27 +269,27 @@ namespace PayCalcDX.帳票印刷
                     }
                     // The category and the amount of each payment line are written only when that
                     // line's amount is entered, so a category with no amount is never printed.
-                    if (ff.notEntered(dr["支払金額1"], 1))
+                    if (ff.isEntered(dr["支払金額1"], 1))
                     {
                         cellReport.Cell("**区分_1区分_1").Value = dr["区分1"];
                         cellReport.Cell("**支払金額_1支払金額_1").Value = dr["支払金額1"];
                     }
-                    if (ff.notEntered(dr["支払金額2"], 1))
+                    if (ff.isEntered(dr["支払金額2"], 1))
                     {
                         cellReport.Cell("**区分_2区分_1").Value = dr["区分2"];
                         cellReport.Cell("**支払金額_2支払金額_1").Value = dr["支払金額2"];
                     }
-                    if (ff.notEntered(dr["支払金額3"], 1))
+                    if (ff.isEntered(dr["支払金額3"], 1))
                     {
                         cellReport.Cell("**区分_3区分_1").Value = dr["区分3"];
                         cellReport.Cell("**支払金額_3支払金額_1").Value = dr["支払金額3"];
                     }
-                    if (ff.notEntered(dr["支払金額4"], 1))
+                    if (ff.isEntered(dr["支払金額4"], 1))
                     {
                         cellReport.Cell("**区分_4区分_1").Value = dr["区分4"];
                         cellReport.Cell("**支払金額_4支払金額_1").Value = dr["支払金額4"];
                     }
-                    if (ff.notEntered(dr["支払金額5"], 1))
+                    if (ff.isEntered(dr["支払金額5"], 1))
                     {
                         cellReport.Cell("**区分_5区分_1").Value = dr["区分5"];
                         cellReport.Cell("**支払金額_5支払金額_1").Value = dr["支払金額5"];
@@ -315,13 +315,13 @@ namespace PayCalcDX.帳票印刷
                     cellReport.Cell("**（摘要）_あっせんをした者_住所(居所)又は所在地_1").Value = dr["あっせん所在地"];
                     cellReport.Cell("**（摘要）_あっせんをした者_氏名又は名称_1").Value = dr["あっせん名称"];
 
-                    if (ff.notEntered(dr["あっせん者区分"], 0))
+                    if (ff.isEntered(dr["あっせん者区分"], 0))
                     {
                         // The broker's number uses the same 13/12-character layout as the payer
                         // and payee numbers.
                         if (dr["あっせん者区分"].ToString() == "1")//個人番号
                         {
-                            if (ff.notEntered(dr["あっせん者番号"],1))
+                            if (ff.isEntered(dr["あっせん者番号"],1))
                             {
                                 string kojinNo = dr["あっせん者番号"].ToString();
                                 if (kojinNo.Length == 13)
@@ -358,7 +358,7 @@ namespace PayCalcDX.帳票印刷
                         }
                         else//法人番号
                         {
-                            if (ff.notEntered(dr["あっせん者番号"], 1))
+                            if (ff.isEntered(dr["あっせん者番号"], 1))
                             {
                                 string koujinNo = dr["あっせん者番号"].ToString();
                                 if (koujinNo.Length == 12)
@@ -381,7 +381,7 @@ namespace PayCalcDX.帳票印刷
                             }
                         }
                     }
-                    if (ff.notEntered(dr["支払確定年月日"], 1))
+                    if (ff.isEntered(dr["支払確定年月日"], 1))
                     {
                         // The stored date has to be in a format DateTime.Parse accepts. A value it
                         // cannot parse throws, and the catch below then clears the whole report.

@@ -234,10 +234,10 @@ namespace PayCalcDX.標準モジュール
         }
 
         /// <summary>
-        /// 値が入力されているか（名前と逆に、入力済みなら true）。null・DBNull・空白は未入力。
+        /// 値が入力されているか（入力済みなら true）。null・DBNull・空白は未入力。
         /// mode 1 は "0" も未入力とみなす（金額・番号・年など、0 を印字しない値）
         /// </summary>
-        public bool notEntered(object value, int mode)
+        public bool isEntered(object value, int mode)
         {
             if (value == null || value == DBNull.Value)
             {
