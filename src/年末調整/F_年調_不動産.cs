@@ -801,8 +801,8 @@ namespace PayCalcDX.年末調整
             //押下したボタンの情報取得
             string btnName = ((Control)sender).Name;
 
-            // Despite the name, this holds the index of the last row, not the count.
-            int rowsCount = fudousanDt.Rows.Count - 1;
+            //最終行の位置
+            int lastRow = fudousanDt.Rows.Count - 1;
             //押下したボタンの情報をもとに行位置を決定
             if (btnName == cmd_MoveFirst.Name)                              //先頭
             {
@@ -816,11 +816,11 @@ namespace PayCalcDX.年末調整
             }
             else if (btnName == cmd_MoveNext.Name)                          //次へ
             {
-                currentRow = currentRow == rowsCount ? currentRow : ++currentRow;
+                currentRow = currentRow == lastRow ? currentRow : ++currentRow;
             }
             else if (btnName == cmd_MoveLast.Name)                          //終端
             {
-                currentRow = rowsCount;
+                currentRow = lastRow;
             }
             dataTableView();
         }
