@@ -50,5 +50,32 @@ namespace PayCalcDX.Tests
                 }
             }
         }
+
+        [Fact]
+        public void 印刷_51人目からは次のページの左の明細に載せ合計は最後のページに書く()
+        {
+            using (var db = new TestDb())
+            {
+                db.Execute("INSERT INTO M_会社情報 (会社名, 支給日登録フラグ) VALUES ('テスト商事', '1')");
+                db.Execute("INSERT INTO M_支給日情報 (会社番号, 支給年) VALUES (1, 2025)");
+                db.Execute("WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 52) " +
+                           "INSERT INTO T_従業員情報 (Number, No, 氏名, 並び順, 就退区分) SELECT i, printf('%03d', i), '社員' || i, i, '1' FROM n");
+                db.Execute("WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 52) " +
+                           "INSERT INTO T_年末調整 (Number, 乙欄, 過不足額, 給与12月, 源泉12月) SELECT i, '1', 100, 200000, 3000 FROM n");
+                using (var form = new F_集計表印刷())
+                {
+                    form.Show();
+                    Document doc = TestDb.プレビュー(() => TestDb.Get<Button>(form, "btn_印刷").PerformClick());
+
+                    Assert.Equal(2, doc.ViewData.Count);
+                    Assert.Equal("社員50", doc.ViewData[0].GetValue("**年末調整額明細（右）_氏  名", 0, 24));
+                    PageData page = doc.ViewData[1];
+                    Assert.Equal("令和7年 年末調整　集計表（納付書用） ", page.GetValue("**年度"));
+                    Assert.Equal("社員51", page.GetValue("**年末調整額明細（左）_氏  名", 0, 0));
+                    Assert.Equal("社員52", page.GetValue("**年末調整額明細（左）_氏  名", 0, 1));
+                    Assert.Equal(5200, page.GetValue("**年末調整による不足税額_税額"));
+                }
+            }
+        }
     }
 }

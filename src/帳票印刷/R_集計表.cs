@@ -111,7 +111,8 @@ namespace PayCalcDX.帳票印刷
                 getSikyuDate.Read();
                 // The first-row year is converted to the Japanese era year for the title; with no
                 // rows in M_支給日情報 the column access throws and the document is cleared.
-                cellReport.Cell("**年度").Value = mfunc.adToJapCal_YYYY(getSikyuDate["支給年"].ToString() , 1) + "年 年末調整　集計表（納付書用） ";
+                string nendo = mfunc.adToJapCal_YYYY(getSikyuDate["支給年"].ToString() , 1) + "年 年末調整　集計表（納付書用） ";
+                cellReport.Cell("**年度").Value = nendo;
                 getSikyuDate.Close();
                 while (rs.Read())
                 {
@@ -169,9 +170,16 @@ namespace PayCalcDX.帳票印刷
                         gesshi = gesshi + kyuyo12;
                         gesshizei = gesshizei + gensen12;
                     }
-                    // The template has 25 rows per side: employees 0–24 fill the left list and 25
-                    // onward the right, at offset pageKensuu-25. There is only one page, so rows
-                    // beyond 50 fall past the right list's range.
+                    // The template has 25 rows per side: employees 0–24 of a page fill the left list
+                    // and 25–49 the right, at offset pageKensuu-25. The 51st starts a new page with
+                    // the same title; the totals are written on the last page.
+                    if (pageKensuu == 50)
+                    {
+                        cellReport.Page.End();
+                        cellReport.Page.Start("集計表", "1");
+                        cellReport.Cell("**年度").Value = nendo;
+                        pageKensuu = 0;
+                    }
                     if(pageKensuu < 25)
                     {
                         cellReport.Cell("**年末調整額明細（左）_整理番号", 0, pageKensuu).Value = rs["No"];
